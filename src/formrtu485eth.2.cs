@@ -368,7 +368,6 @@ namespace bramevio
                                                     }
                                                     else
                                                     {
-                                                        rtxtinfo.Text +="cbxheartfomate1:" + this.cbxheartfomate1.SelectedIndex.ToString();
                                                         while (num6 < (int)b7)
                                                         {
                                                             this.txthearttxt1.Text += ((char)rbuf[num3++]).ToString();
@@ -722,7 +721,7 @@ namespace bramevio
         }
 
         /// <summary>
-        /// The event is not cancelled; the selection is forced back instead. It is pinned to index
+        /// The selection is forced back and the event cancelled. It is pinned to index
         /// 0 while the serial port is open, otherwise to index 1 while TCP is connected. The serial
         /// check wins if both are up, and with neither link the page changes freely.
         /// </summary>
@@ -732,6 +731,7 @@ namespace bramevio
             if (isOpen)
             {
                 this.tbcconn.SelectedIndex = 0;
+                e.Cancel = true;
             }
             else
             {
@@ -739,6 +739,7 @@ namespace bramevio
                 if (istcpConnected)
                 {
                     this.tbcconn.SelectedIndex = 1;
+                    e.Cancel = true;
                 }
             }
         }

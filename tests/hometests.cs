@@ -55,12 +55,10 @@ namespace bramevio.tests
             using (var main = ui.Start())
             {
                 var button = ui.Find<Button>(main, "btndtu485eth");
-                var move = typeof(Control).GetMethod("OnMouseMove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-                var leave = typeof(Control).GetMethod("OnMouseLeave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-                move.Invoke(button, new object[] { new MouseEventArgs(MouseButtons.None, 0, 5, 5, 0) });
+                ui.Raise(button, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 5, 5, 0));
                 Assert.Equal(Color.Red, button.ForeColor);
                 Assert.Equal(24F, button.Font.Size);
-                leave.Invoke(button, new object[] { System.EventArgs.Empty });
+                ui.Raise(button, "OnMouseLeave", System.EventArgs.Empty);
                 Assert.Equal(Color.Gold, button.ForeColor);
                 Assert.Equal(13.8F, button.Font.Size);
             }

@@ -31,6 +31,46 @@ namespace bramevio.tests
             return dev;
         }
 
+        /// <summary>A peer on 127.0.0.1 for one connection: reply is called with an empty frame on accept, then with each frame read, and its answer is sent; a null answer closes the link.</summary>
+        public static void Peer(Func<byte[], byte[]> reply, out int port)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            new Thread(() =>
+            {
+                using (var client = listener.AcceptTcpClient())
+                {
+                    var stream = client.GetStream();
+                    var buf = new byte[2048];
+                    int n;
+                    byte[] answer = reply(new byte[0]);
+                    while (answer != null && (n = stream.Read(buf, 0, buf.Length)) > 0)
+                    {
+                        answer = reply(buf.Take(n).ToArray());
+                        if (answer != null) stream.Write(answer, 0, answer.Length);
+                    }
+                }
+                listener.Stop();
+            }) { IsBackground = true }.Start();
+        }
+
+        /// <summary>Selects every tab page that holds the control, as a user does to see it.</summary>
+        public static T Reveal<T>(T control) where T : Control
+        {
+            for (Control c = control; c.Parent != null; c = c.Parent)
+            {
+                if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            }
+            return control;
+        }
+
+        /// <summary>Raises a control event the way a user's mouse does, e.g. Raise(label, "OnClick", EventArgs.Empty).</summary>
+        public static void Raise(Control control, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+        }
+
         /// <summary>Points the page's Ethernet tab at the stand-in and connects.</summary>
         public static void Connect(Form page, int port)
         {
@@ -52,8 +92,13 @@ namespace bramevio.tests
         /// <summary>Clicks a page button and waits for a log line.</summary>
         public static void Click(Form page, string button, string expect)
         {
-            Find<Button>(page, button).PerformClick();
-            Assert.True(Until(() => Log(page).Contains(expect)), Log(page));
+            var boxes = Boxes(() =>
+            {
+                Find<Button>(page, button).PerformClick();
+                Until(() => Log(page).Contains(expect));
+            });
+            Assert.Empty(boxes);
+            Assert.Contains(expect, Log(page));
         }
 
         public static bramevioForm Start()
