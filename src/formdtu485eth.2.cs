@@ -341,9 +341,6 @@ namespace bramevio
                                     }
                                     else
                                     {
-                                        // In text format this also appends the link 1 format index
-                                        // to the info box.
-                                        rtxtinfo.Text += "cbxheartfomate1:" + cbxheartfomate1.SelectedIndex.ToString();
                                         for (i = 0; i < htlenth1; i++)
                                         {
                                             txthearttxt1.Text += ((char)rbuf[s++]).ToString();

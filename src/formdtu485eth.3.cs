@@ -89,10 +89,11 @@ namespace bramevio
             //串口连接后让界面停留在串口配置界面 
             if (this.comm.IsOpen == true)
             {
-                // Forcing SelectedIndex here, without cancelling the event, keeps the serial tab
+                // Forcing SelectedIndex here and cancelling the event keeps the serial tab
                 // showing while the port is open. The return means the TCP check below is skipped,
                 // so an open serial port wins when both links are up.
                 this.tbcconn.SelectedIndex = 0;
+                e.Cancel = true;
                 return;
             }
 
@@ -102,6 +103,7 @@ namespace bramevio
                 // While a TCP link is up, the user is held on the network tab. The only links
                 // checked are comm.IsOpen and istcpConnected; all other tab changes go through.
                 this.tbcconn.SelectedIndex = 1;
+                e.Cancel = true;
             }
         }
 
