@@ -1,9 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO.Ports;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -15,94 +15,37 @@ namespace bramevio.tests
     {
         const string button = "btndtu485eth";
 
-        static T F<T>(Form page, string name) where T : Control
-        {
-            return ui.Find<T>(page, name);
-        }
-
-        static void Pick(Form page, string combo, string item)
-        {
-            var box = F<ComboBox>(page, combo);
-            int i = box.Items.IndexOf(item);
-            Assert.True(i >= 0, combo + " has no " + item);
-            box.SelectedIndex = i;
-        }
-
-        /// <summary>Brings a settings tab to the front, so that what it holds can be visible.</summary>
-        static void Show(Form page, string tabs, int index)
-        {
-            F<TabControl>(page, tabs).SelectedIndex = index;
-            Application.DoEvents();
-        }
-
-        /// <summary>A user's click on a label ("?" help labels have no PerformClick).</summary>
-        static void ClickLabel(Label label)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(label, new object[] { EventArgs.Empty });
-        }
-
-        /// <summary>A listener on a free port of 127.0.0.1 that answers each request of the page with the next scripted reply.</summary>
-        static TcpListener Script(out int port, Action<NetworkStream> serve)
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            new Thread(() =>
-            {
-                try
-                {
-                    using (var client = listener.AcceptTcpClient())
-                    {
-                        serve(client.GetStream());
-                    }
-                }
-                catch (Exception) { }
-            }) { IsBackground = true }.Start();
-            return listener;
-        }
-
-        static byte[] Frame(params byte[] body)
-        {
-            var f = new byte[body.Length + 2];
-            Array.Copy(body, f, body.Length);
-            ushort crc = devicesim.device.Crc(f, body.Length);
-            f[body.Length] = (byte)crc;
-            f[body.Length + 1] = (byte)(crc >> 8);
-            return f;
-        }
-
         [Fact]
         public void d1_load_sets_defaults_and_their_interlocks()
         {
             using (var main = ui.Start())
             {
                 var page = ui.Open(main, button);
-                Assert.Equal("tbpserial", F<TabControl>(page, "tbcconn").TabPages[0].Name);
-                Assert.Equal("tbgeth", F<TabControl>(page, "tbcconn").TabPages[1].Name);
-                Assert.Equal("115200", F<ComboBox>(page, "cbxcombaudrate").Text);
-                Assert.Equal("1", F<ComboBox>(page, "cbxcomstopbit").Text);
-                Assert.DoesNotContain("0", F<ComboBox>(page, "cbxcomstopbit").Items.Cast<string>());
-                Assert.Equal(8, F<ComboBox>(page, "cbxsetbaudrate").SelectedIndex);
-                Assert.Equal("TCP client", F<ComboBox>(page, "cbxworkmode").Text);
-                Assert.Equal(0, F<ComboBox>(page, "cbxipmode").SelectedIndex);
-                Assert.Equal(0, F<ComboBox>(page, "cbxdnsmode").SelectedIndex);
-                Assert.Equal("透明传输", F<ComboBox>(page, "cbxtransmode").Text);
-                Assert.Equal("禁用日志", F<ComboBox>(page, "cbxdevinfo").Text);
-                Assert.Equal("禁用轮询", F<ComboBox>(page, "cbxpollmode").Text);
-                Assert.Equal(0, F<ComboBox>(page, "cbxheartfomate1").SelectedIndex);
-                Assert.Equal("HEX格式", F<ComboBox>(page, "cbxregifomate2").Text);
-                Assert.Equal("00", F<TextBox>(page, "txtudpmac5").Text);
-                Assert.Equal(48, F<TextBox>(page, "txthearttxt0").MaxLength);
-                Assert.False(F<NumericUpDown>(page, "nummyport").Enabled);
-                Assert.False(F<GroupBox>(page, "gpxudpmac").Enabled);
-                Assert.False(F<TextBox>(page, "txtregitxt1").Enabled);
-                Assert.False(F<NumericUpDown>(page, "numhearttime2").Enabled);
-                Assert.False(F<TableLayoutPanel>(page, "pollcmd").Enabled);
-                Assert.True(F<GroupBox>(page, "grpstaticset").Enabled);
-                Show(page, "tabControl2", 1);
-                Assert.True(F<GroupBox>(page, "gpbipmode0").Visible);
-                Assert.False(F<GroupBox>(page, "gpbdomain0").Visible);
-                Assert.Equal(SerialPort.GetPortNames().Length > 0, F<ComboBox>(page, "cbxcomnum").SelectedIndex == 0);
+                Assert.Equal("tbpserial", ui.Find<TabControl>(page, "tbcconn").TabPages[0].Name);
+                Assert.Equal("tbgeth", ui.Find<TabControl>(page, "tbcconn").TabPages[1].Name);
+                Assert.Equal("115200", ui.Find<ComboBox>(page, "cbxcombaudrate").Text);
+                Assert.Equal("1", ui.Find<ComboBox>(page, "cbxcomstopbit").Text);
+                Assert.DoesNotContain("0", ui.Find<ComboBox>(page, "cbxcomstopbit").Items.Cast<string>());
+                Assert.Equal(8, ui.Find<ComboBox>(page, "cbxsetbaudrate").SelectedIndex);
+                Assert.Equal("TCP client", ui.Find<ComboBox>(page, "cbxworkmode").Text);
+                Assert.Equal(0, ui.Find<ComboBox>(page, "cbxipmode").SelectedIndex);
+                Assert.Equal(0, ui.Find<ComboBox>(page, "cbxdnsmode").SelectedIndex);
+                Assert.Equal("透明传输", ui.Find<ComboBox>(page, "cbxtransmode").Text);
+                Assert.Equal("禁用日志", ui.Find<ComboBox>(page, "cbxdevinfo").Text);
+                Assert.Equal("禁用轮询", ui.Find<ComboBox>(page, "cbxpollmode").Text);
+                Assert.Equal(0, ui.Find<ComboBox>(page, "cbxheartfomate1").SelectedIndex);
+                Assert.Equal("HEX格式", ui.Find<ComboBox>(page, "cbxregifomate2").Text);
+                Assert.Equal("00", ui.Find<TextBox>(page, "txtudpmac5").Text);
+                Assert.Equal(48, ui.Find<TextBox>(page, "txthearttxt0").MaxLength);
+                Assert.False(ui.Find<NumericUpDown>(page, "nummyport").Enabled);
+                Assert.False(ui.Find<GroupBox>(page, "gpxudpmac").Enabled);
+                Assert.False(ui.Find<TextBox>(page, "txtregitxt1").Enabled);
+                Assert.False(ui.Find<NumericUpDown>(page, "numhearttime2").Enabled);
+                Assert.False(ui.Find<TableLayoutPanel>(page, "pollcmd").Enabled);
+                Assert.True(ui.Find<GroupBox>(page, "grpstaticset").Enabled);
+                Assert.True(ui.Reveal(ui.Find<GroupBox>(page, "gpbipmode0")).Visible);
+                Assert.False(ui.Find<GroupBox>(page, "gpbdomain0").Visible);
+                Assert.Equal(SerialPort.GetPortNames().Length > 0, ui.Find<ComboBox>(page, "cbxcomnum").SelectedIndex == 0);
             }
         }
 
@@ -112,9 +55,9 @@ namespace bramevio.tests
             using (var main = ui.Start())
             {
                 var page = ui.Open(main, button);
-                var ports = F<ComboBox>(page, "cbxcomnum");
+                var ports = ui.Find<ComboBox>(page, "cbxcomnum");
                 ports.Items.Add("stale");
-                F<Button>(page, "btnrefresh").PerformClick();
+                ui.Find<Button>(page, "btnrefresh").PerformClick();
                 var names = SerialPort.GetPortNames();
                 Array.Sort(names);
                 Assert.Equal(names, ports.Items.Cast<string>().ToArray());
@@ -127,10 +70,10 @@ namespace bramevio.tests
             using (var main = ui.Start())
             {
                 var page = ui.Open(main, button);
-                F<ComboBox>(page, "cbxcomnum").Items.Clear();
-                var boxes = ui.Boxes(() => F<Button>(page, "btncomopen").PerformClick());
+                ui.Find<ComboBox>(page, "cbxcomnum").Items.Clear();
+                var boxes = ui.Boxes(() => ui.Find<Button>(page, "btncomopen").PerformClick());
                 Assert.Equal(new[] { "未检测到串口，请插入串口工具后，重新打开本软件" }, boxes);
-                Assert.Equal("打开串口", F<Button>(page, "btncomopen").Text);
+                Assert.Equal("打开串口", ui.Find<Button>(page, "btncomopen").Text);
             }
         }
 
@@ -139,7 +82,7 @@ namespace bramevio.tests
         {
             int port, closing, none;
             ui.Device(740, out port);
-            var gone = Script(out closing, s => { });
+            ui.Peer(frame => null, out closing);
             var free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();
             none = ((IPEndPoint)free.LocalEndpoint).Port;
@@ -148,19 +91,18 @@ namespace bramevio.tests
             {
                 var page = ui.Open(main, button);
                 ui.Connect(page, port);
-                Assert.Equal("断开连接", F<Button>(page, "btnopentcp").Text);
+                Assert.Equal("断开连接", ui.Find<Button>(page, "btnopentcp").Text);
                 ui.Click(page, "btnopentcp", "TCP 断开连接");
-                Assert.Equal("连接网络", F<Button>(page, "btnopentcp").Text);
+                Assert.Equal("连接网络", ui.Find<Button>(page, "btnopentcp").Text);
 
-                F<NumericUpDown>(page, "numconnport").Value = none;
+                ui.Find<NumericUpDown>(page, "numconnport").Value = none;
                 ui.Click(page, "btnopentcp", "TCP 连接失败");
 
-                F<Button>(page, "btnclear").PerformClick();
+                ui.Find<Button>(page, "btnclear").PerformClick();
                 ui.Connect(page, closing);
                 Assert.True(ui.Until(() => ui.Log(page).Contains("服务器断开")), ui.Log(page));
-                Assert.Equal("连接网络", F<Button>(page, "btnopentcp").Text);
+                Assert.Equal("连接网络", ui.Find<Button>(page, "btnopentcp").Text);
             }
-            gone.Stop();
         }
 
         // (name, value) in the order a user would set them: a mode before what it unlocks.
@@ -219,7 +161,7 @@ namespace bramevio.tests
                 {
                     string name = (string)f[0];
                     Control c = ui.Find<Control>(page, name);
-                    if (c is ComboBox) Pick(page, name, (string)f[1]);
+                    if (c is ComboBox) ui.Pick(page, name, (string)f[1]);
                     else if (c is NumericUpDown) ((NumericUpDown)c).Value = (decimal)f[1];
                     else if (c is CheckBox) ((CheckBox)c).Checked = (bool)f[1];
                     else if (c is RadioButton) ((RadioButton)c).Checked = (bool)f[1];
@@ -241,11 +183,10 @@ namespace bramevio.tests
                 {
                     Assert.True(f[1].Equals(Get(page, (string)f[0])), f[0] + ": " + Get(page, (string)f[0]));
                 }
-                Assert.False(F<RadioButton>(page, "rdoipmode0").Checked);
-                Show(page, "tabControl2", 1);
-                Assert.True(F<GroupBox>(page, "gpbdomain0").Visible);
-                Assert.True(F<RadioButton>(page, "rdomyportrand0").Checked);
-                Assert.False(F<CheckBox>(page, "cbxupchan1_1").Checked);
+                Assert.False(ui.Find<RadioButton>(page, "rdoipmode0").Checked);
+                Assert.True(ui.Reveal(ui.Find<GroupBox>(page, "gpbdomain0")).Visible);
+                Assert.True(ui.Find<RadioButton>(page, "rdomyportrand0").Checked);
+                Assert.False(ui.Find<CheckBox>(page, "cbxupchan1_1").Checked);
                 Assert.DoesNotContain("cbxheartfomate", ui.Log(page));
             }
         }
@@ -258,19 +199,19 @@ namespace bramevio.tests
             using (var main = ui.Start())
             {
                 var page = ui.Open(main, button);
-                Assert.Equal(new[] { "串口未打开！" }, ui.Boxes(() => F<Button>(page, "btnreadall").PerformClick()));
-                F<TabControl>(page, "tbcconn").SelectedIndex = 1;
-                Assert.Equal(new[] { "网络未连接！" }, ui.Boxes(() => F<Button>(page, "btnwriteall").PerformClick()));
-                F<Button>(page, "btnclear").PerformClick();
+                Assert.Equal(new[] { "串口未打开！" }, ui.Boxes(() => ui.Find<Button>(page, "btnreadall").PerformClick()));
+                ui.Find<TabControl>(page, "tbcconn").SelectedIndex = 1;
+                Assert.Equal(new[] { "网络未连接！" }, ui.Boxes(() => ui.Find<Button>(page, "btnwriteall").PerformClick()));
+                ui.Find<Button>(page, "btnclear").PerformClick();
 
                 ui.Connect(page, port);
-                F<TextBox>(page, "txtcmd3").Text = "01 0G";
-                Assert.Equal(new[] { "请输入16进制数据" }, ui.Boxes(() => F<Button>(page, "btnwriteall").PerformClick()));
-                Assert.Equal("010G", F<TextBox>(page, "txtcmd3").Text);
-                F<TextBox>(page, "txtcmd3").Text = "";
-                Pick(page, "cbxheartmode1", "使用自定义");
-                F<TextBox>(page, "txthearttxt1").Text = "hello";
-                Assert.Equal(new[] { "请输入16进制数据" }, ui.Boxes(() => F<Button>(page, "btnwriteall").PerformClick()));
+                ui.Find<TextBox>(page, "txtcmd3").Text = "01 0G";
+                Assert.Equal(new[] { "请输入16进制数据" }, ui.Boxes(() => ui.Find<Button>(page, "btnwriteall").PerformClick()));
+                Assert.Equal("010G", ui.Find<TextBox>(page, "txtcmd3").Text);
+                ui.Find<TextBox>(page, "txtcmd3").Text = "";
+                ui.Pick(page, "cbxheartmode1", "使用自定义");
+                ui.Find<TextBox>(page, "txthearttxt1").Text = "hello";
+                Assert.Equal(new[] { "请输入16进制数据" }, ui.Boxes(() => ui.Find<Button>(page, "btnwriteall").PerformClick()));
                 Thread.Sleep(200);
                 Application.DoEvents();
                 Assert.DoesNotContain("写入所有设定参数", ui.Log(page));
@@ -291,7 +232,7 @@ namespace bramevio.tests
                 ui.Click(page, "btnrstfac", "请重新连接网络...");
                 Assert.Contains("恢复出厂成功，设备将自动重启...", ui.Log(page));
                 Assert.Equal(0, dev.block[2]);
-                Assert.Equal("连接网络", F<Button>(page, "btnopentcp").Text);
+                Assert.Equal("连接网络", ui.Find<Button>(page, "btnopentcp").Text);
             }
         }
 
@@ -315,10 +256,10 @@ namespace bramevio.tests
             using (var main = ui.Start())
             {
                 var page = ui.Open(main, button);
-                F<TabControl>(page, "tbcconn").SelectedIndex = 1;
-                ui.Boxes(() => F<Button>(page, "btnrstfac").PerformClick());
+                ui.Find<TabControl>(page, "tbcconn").SelectedIndex = 1;
+                ui.Boxes(() => ui.Find<Button>(page, "btnrstfac").PerformClick());
                 Assert.NotEqual("", ui.Log(page));
-                F<Button>(page, "btnclear").PerformClick();
+                ui.Find<Button>(page, "btnclear").PerformClick();
                 Assert.Equal("", ui.Log(page));
             }
         }
@@ -327,24 +268,15 @@ namespace bramevio.tests
         public void d10_bad_replies_are_reported()
         {
             int port;
-            byte[][] replies =
+            var replies = new Queue<byte[]>(new[]
             {
                 new byte[] { 1, 0x5B, 0, 0, 2, 0xE4, 0x59, 0x48, 0, 0, 0 },
-                Frame(1, 0x03, 0, 0, 0, 2, 0x59, 0x48, 0),
-                Frame(1, 0x5B, 0, 0, 0, 0x48, 0x59, 0x48, 0),
-                Frame(1, 0x5B, 0, 0, 2, 0xE4, 0x59, 0x48, 0, 0, 0, 0),
-            };
-            string[] says = { " CRC校验错误", " 功能码错误", "接收数据长度错误，请重试!", "接收数据不完整，请重试!" };
-            var server = Script(out port, s =>
-            {
-                var buf = new byte[2048];
-                foreach (var r in replies)
-                {
-                    s.Read(buf, 0, buf.Length);
-                    s.Write(r, 0, r.Length);
-                }
-                s.Read(buf, 0, buf.Length);
+                ui.Frame(1, 0x03, 0, 0, 0, 2, 0x59, 0x48, 0),
+                ui.Frame(1, 0x5B, 0, 0, 0, 0x48, 0x59, 0x48, 0),
+                ui.Frame(1, 0x5B, 0, 0, 2, 0xE4, 0x59, 0x48, 0, 0, 0, 0),
             });
+            string[] says = { " CRC校验错误", " 功能码错误", "接收数据长度错误，请重试!", "接收数据不完整，请重试!" };
+            ui.Peer(frame => frame == null || frame.Length == 0 ? frame : replies.Dequeue(), out port);
             using (var main = ui.Start())
             {
                 var page = ui.Open(main, button);
@@ -354,7 +286,6 @@ namespace bramevio.tests
                     ui.Click(page, "btnreadall", say);
                 }
             }
-            server.Stop();
         }
 
         [Fact]
@@ -363,64 +294,62 @@ namespace bramevio.tests
             using (var main = ui.Start())
             {
                 var page = ui.Open(main, button);
-                Pick(page, "cbxregimode0", "使用MAC");
-                Assert.True(F<ComboBox>(page, "cbxregiup0").Enabled);
-                Assert.False(F<TextBox>(page, "txtregitxt0").Enabled);
-                Pick(page, "cbxregimode0", "使用自定义");
-                Assert.True(F<TextBox>(page, "txtregitxt0").Enabled);
-                Pick(page, "cbxheartmode2", "使用自定义");
-                Assert.True(F<NumericUpDown>(page, "numhearttime2").Enabled);
-                Assert.True(F<TextBox>(page, "txthearttxt2").Enabled);
+                ui.Pick(page, "cbxregimode0", "使用MAC");
+                Assert.True(ui.Find<ComboBox>(page, "cbxregiup0").Enabled);
+                Assert.False(ui.Find<TextBox>(page, "txtregitxt0").Enabled);
+                ui.Pick(page, "cbxregimode0", "使用自定义");
+                Assert.True(ui.Find<TextBox>(page, "txtregitxt0").Enabled);
+                ui.Pick(page, "cbxheartmode2", "使用自定义");
+                Assert.True(ui.Find<NumericUpDown>(page, "numhearttime2").Enabled);
+                Assert.True(ui.Find<TextBox>(page, "txthearttxt2").Enabled);
 
-                Pick(page, "cbxheartfomate2", "ASCII字符串");
-                Assert.Equal(24, F<TextBox>(page, "txthearttxt2").MaxLength);
-                Pick(page, "cbxregifomate1", "ASCII字符串");
-                Assert.Equal(24, F<TextBox>(page, "txtregitxt1").MaxLength);
-                Pick(page, "cbxregifomate1", "HEX格式");
-                Assert.Equal(48, F<TextBox>(page, "txtregitxt1").MaxLength);
+                ui.Pick(page, "cbxheartfomate2", "ASCII字符串");
+                Assert.Equal(24, ui.Find<TextBox>(page, "txthearttxt2").MaxLength);
+                ui.Pick(page, "cbxregifomate1", "ASCII字符串");
+                Assert.Equal(24, ui.Find<TextBox>(page, "txtregitxt1").MaxLength);
+                ui.Pick(page, "cbxregifomate1", "HEX格式");
+                Assert.Equal(48, ui.Find<TextBox>(page, "txtregitxt1").MaxLength);
 
-                Show(page, "tabControl2", 1);
-                Show(page, "tabcontrol", 1);
-                F<RadioButton>(page, "rdodomainmode1").Checked = true;
-                Assert.True(F<GroupBox>(page, "gpbdomain1").Visible && !F<GroupBox>(page, "gpbipmode1").Visible);
-                F<RadioButton>(page, "rdoipmode1").Checked = true;
-                Assert.True(F<GroupBox>(page, "gpbipmode1").Visible && !F<GroupBox>(page, "gpbdomain1").Visible);
-                Assert.True(F<RadioButton>(page, "rdomyportrand1").Checked);
+                ui.Reveal(ui.Find<RadioButton>(page, "rdodomainmode1")).Checked = true;
+                Assert.True(ui.Find<GroupBox>(page, "gpbdomain1").Visible && !ui.Find<GroupBox>(page, "gpbipmode1").Visible);
+                ui.Find<RadioButton>(page, "rdoipmode1").Checked = true;
+                Assert.True(ui.Find<GroupBox>(page, "gpbipmode1").Visible && !ui.Find<GroupBox>(page, "gpbdomain1").Visible);
+                Assert.True(ui.Find<RadioButton>(page, "rdomyportrand1").Checked);
 
-                Pick(page, "cbxpollmode", "自定义轮询");
-                Assert.True(F<TableLayoutPanel>(page, "pollcmd").Enabled && F<NumericUpDown>(page, "numpolltime").Enabled);
-                Assert.False(F<CheckBox>(page, "cbxupchan7_1").Enabled);
-                Pick(page, "cbxworkmode", "三服务器");
-                Assert.True(F<CheckBox>(page, "cbxupchan7_1").Enabled && F<CheckBox>(page, "cbxupchan7_2").Enabled);
-                Assert.False(F<NumericUpDown>(page, "nummyport").Enabled);
-                Assert.Equal(new[] { "UDP组播，为预留功能，昝不可用" }, ui.Boxes(() => Pick(page, "cbxworkmode", "UDP组播")));
-                Assert.Equal("TCP client", F<ComboBox>(page, "cbxworkmode").Text);
-                Assert.False(F<GroupBox>(page, "gpxudpmac").Enabled);
-                Assert.False(F<CheckBox>(page, "cbxupchan7_1").Enabled);
+                ui.Pick(page, "cbxpollmode", "自定义轮询");
+                Assert.True(ui.Find<TableLayoutPanel>(page, "pollcmd").Enabled && ui.Find<NumericUpDown>(page, "numpolltime").Enabled);
+                Assert.False(ui.Find<CheckBox>(page, "cbxupchan7_1").Enabled);
+                ui.Pick(page, "cbxworkmode", "三服务器");
+                Assert.True(ui.Find<CheckBox>(page, "cbxupchan7_1").Enabled && ui.Find<CheckBox>(page, "cbxupchan7_2").Enabled);
+                Assert.False(ui.Find<NumericUpDown>(page, "nummyport").Enabled);
+                Assert.Equal(new[] { "UDP组播，为预留功能，昝不可用" }, ui.Boxes(() => ui.Pick(page, "cbxworkmode", "UDP组播")));
+                Assert.Equal("TCP client", ui.Find<ComboBox>(page, "cbxworkmode").Text);
+                Assert.False(ui.Find<GroupBox>(page, "gpxudpmac").Enabled);
+                Assert.False(ui.Find<CheckBox>(page, "cbxupchan7_1").Enabled);
 
-                Pick(page, "cbxipmode", "DHCP");
-                Assert.False(F<GroupBox>(page, "grpstaticset").Enabled);
-                Assert.Equal(new[] { "服务器server模式下，建议使用静态IP" }, ui.Boxes(() => Pick(page, "cbxworkmode", "TCP server")));
-                Assert.True(F<NumericUpDown>(page, "nummyport").Enabled);
-                Pick(page, "cbxdnsmode", "自动获取");
-                Pick(page, "cbxipmode", "static");
-                Assert.True(F<GroupBox>(page, "grpstaticset").Enabled);
-                Assert.Equal(0, F<ComboBox>(page, "cbxdnsmode").SelectedIndex);
-                Pick(page, "cbxdnsmode", "自动获取");
-                Assert.Equal(0, F<ComboBox>(page, "cbxdnsmode").SelectedIndex);
+                ui.Pick(page, "cbxipmode", "DHCP");
+                Assert.False(ui.Find<GroupBox>(page, "grpstaticset").Enabled);
+                Assert.Equal(new[] { "服务器server模式下，建议使用静态IP" }, ui.Boxes(() => ui.Pick(page, "cbxworkmode", "TCP server")));
+                Assert.True(ui.Find<NumericUpDown>(page, "nummyport").Enabled);
+                ui.Pick(page, "cbxdnsmode", "自动获取");
+                ui.Pick(page, "cbxipmode", "static");
+                Assert.True(ui.Find<GroupBox>(page, "grpstaticset").Enabled);
+                Assert.Equal(0, ui.Find<ComboBox>(page, "cbxdnsmode").SelectedIndex);
+                ui.Pick(page, "cbxdnsmode", "自动获取");
+                Assert.Equal(0, ui.Find<ComboBox>(page, "cbxdnsmode").SelectedIndex);
 
-                Assert.Single(ui.Boxes(() => Pick(page, "cbxdevinfo", "网络+开关机状态")));
-                Assert.Empty(ui.Boxes(() => Pick(page, "cbxdevinfo", "开关机状态")));
-                Pick(page, "cbxtransmode", "modbusRTU转TCP");
-                Assert.Equal("modbusRTU转TCP", F<ComboBox>(page, "cbxtransmode").Text);
+                Assert.Single(ui.Boxes(() => ui.Pick(page, "cbxdevinfo", "网络+开关机状态")));
+                Assert.Empty(ui.Boxes(() => ui.Pick(page, "cbxdevinfo", "开关机状态")));
+                ui.Pick(page, "cbxtransmode", "modbusRTU转TCP");
+                Assert.Equal("modbusRTU转TCP", ui.Find<ComboBox>(page, "cbxtransmode").Text);
 
-                Assert.Equal(new[] { "波特率最低支持4800bps" }, ui.Boxes(() => Pick(page, "cbxsetbaudrate", "2400")));
-                Assert.Equal("4800", F<ComboBox>(page, "cbxsetbaudrate").Text);
-                Assert.Equal(new[] { "波特率最高支持460800bps" }, ui.Boxes(() => Pick(page, "cbxsetbaudrate", "600000")));
-                Assert.Equal("460800", F<ComboBox>(page, "cbxsetbaudrate").Text);
+                Assert.Equal(new[] { "波特率最低支持4800bps" }, ui.Boxes(() => ui.Pick(page, "cbxsetbaudrate", "2400")));
+                Assert.Equal("4800", ui.Find<ComboBox>(page, "cbxsetbaudrate").Text);
+                Assert.Equal(new[] { "波特率最高支持460800bps" }, ui.Boxes(() => ui.Pick(page, "cbxsetbaudrate", "600000")));
+                Assert.Equal("460800", ui.Find<ComboBox>(page, "cbxsetbaudrate").Text);
 
-                Pick(page, "cbxpollmode", "禁用轮询");
-                Assert.False(F<TableLayoutPanel>(page, "pollcmd").Enabled || F<NumericUpDown>(page, "numpolltime").Enabled);
+                ui.Pick(page, "cbxpollmode", "禁用轮询");
+                Assert.False(ui.Find<TableLayoutPanel>(page, "pollcmd").Enabled || ui.Find<NumericUpDown>(page, "numpolltime").Enabled);
             }
         }
 
@@ -430,7 +359,7 @@ namespace bramevio.tests
             using (var main = ui.Start())
             {
                 var page = ui.Open(main, button);
-                var boxes = ui.Boxes(() => ClickLabel(F<Label>(page, "label50")));
+                var boxes = ui.Boxes(() => ui.Raise(ui.Find<Label>(page, "label50"), "OnClick", EventArgs.Empty));
                 Assert.Single(boxes);
                 Assert.Contains("默认3秒", boxes[0]);
             }
@@ -445,11 +374,11 @@ namespace bramevio.tests
             {
                 var page = ui.Open(main, button);
                 ui.Connect(page, port);
-                var tabs = F<TabControl>(page, "tbcconn");
+                var tabs = ui.Find<TabControl>(page, "tbcconn");
                 tabs.SelectedIndex = 0;
                 Application.DoEvents();
                 Assert.Equal(1, tabs.SelectedIndex);
-                Assert.True(F<Button>(page, "btnopentcp").Visible);
+                Assert.True(ui.Find<Button>(page, "btnopentcp").Visible);
                 ui.Click(page, "btnopentcp", "TCP 断开连接");
                 tabs.SelectedIndex = 0;
                 Assert.Equal(0, tabs.SelectedIndex);
@@ -461,11 +390,11 @@ namespace bramevio.tests
         {
             int port;
             var closed = new ManualResetEvent(false);
-            var server = Script(out port, s =>
+            ui.Peer(frame =>
             {
-                s.ReadTimeout = 20000;
-                if (s.Read(new byte[16], 0, 16) == 0) closed.Set();
-            });
+                if (frame == null) closed.Set();
+                return frame;
+            }, out port);
             using (var main = ui.Start())
             {
                 var page = ui.Open(main, button);
@@ -475,7 +404,6 @@ namespace bramevio.tests
                 Assert.True(page.IsDisposed);
                 Assert.True(closed.WaitOne(5000));
             }
-            server.Stop();
         }
     }
 }

@@ -11,12 +11,6 @@ namespace bramevio.tests
 {
     public class rtutests
     {
-        static byte[] Crc(params byte[] frame)
-        {
-            ushort crc = ModbusRTU.Calc_Modbus_CRC16(frame, frame.Length);
-            return frame.Concat(new[] { (byte)crc, (byte)(crc >> 8) }).ToArray();
-        }
-
         [Fact]
         public void load_selects_defaults_by_item_text_and_lists_ports()
         {
@@ -152,7 +146,7 @@ namespace bramevio.tests
                     Assert.True(v.Value.Equals(now), v.Key + ": " + now);
                 }
                 Assert.True(ui.Find<RadioButton>(page, "rdoipmode1").Checked);
-                Assert.False(ui.Log(page).Contains("cbxheartfomate1"));
+                Assert.DoesNotContain("cbxheartfomate1", ui.Log(page));
             }
         }
 
@@ -237,13 +231,13 @@ namespace bramevio.tests
             var replies = new Queue<byte[]>(new[]
             {
                 new byte[] { 1, 0x5B, 0, 0, 2, 0xE4, 0x59, 0x48, 0, 0, 0 },
-                Crc(1, 0x03, 0, 0, 2, 0xE4, 0x59, 0x48, 0),
-                Crc(1, 0x5B, 0, 0, 1, 0xD4, 0x59, 0x48, 0),
-                Crc(1, 0x5B, 0, 0, 2, 0xE4, 0x59, 0x48, 0, 0, 0, 0),
-                Crc(1, 0x5B, 0, 0, 2, 0xE4, 0x59, 0x48, 1),
+                ui.Frame(1, 0x03, 0, 0, 2, 0xE4, 0x59, 0x48, 0),
+                ui.Frame(1, 0x5B, 0, 0, 1, 0xD4, 0x59, 0x48, 0),
+                ui.Frame(1, 0x5B, 0, 0, 2, 0xE4, 0x59, 0x48, 0, 0, 0, 0),
+                ui.Frame(1, 0x5B, 0, 0, 2, 0xE4, 0x59, 0x48, 1),
             });
             int port;
-            ui.Peer(frame => frame.Length == 0 ? frame : replies.Dequeue(), out port);
+            ui.Peer(frame => frame == null || frame.Length == 0 ? frame : replies.Dequeue(), out port);
             using (var main = ui.Start())
             {
                 var page = ui.Open(main, "btnrtuethiorly");

@@ -31,7 +31,10 @@ namespace bramevio.tests
             return dev;
         }
 
-        /// <summary>A peer on 127.0.0.1 for one connection: reply is called with an empty frame on accept, then with each frame read, and its answer is sent; a null answer closes the link.</summary>
+        /// <summary>
+        /// A peer on 127.0.0.1 for one connection: reply is called with an empty frame on accept, with each
+        /// frame read, and with null when the page closes the link; its answer is sent, and a null answer closes the link.
+        /// </summary>
         public static void Peer(Func<byte[], byte[]> reply, out int port)
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
@@ -39,20 +42,38 @@ namespace bramevio.tests
             port = ((IPEndPoint)listener.LocalEndpoint).Port;
             new Thread(() =>
             {
-                using (var client = listener.AcceptTcpClient())
+                try
                 {
-                    var stream = client.GetStream();
-                    var buf = new byte[2048];
-                    int n;
-                    byte[] answer = reply(new byte[0]);
-                    while (answer != null && (n = stream.Read(buf, 0, buf.Length)) > 0)
+                    using (var client = listener.AcceptTcpClient())
                     {
-                        answer = reply(buf.Take(n).ToArray());
-                        if (answer != null) stream.Write(answer, 0, answer.Length);
+                        var stream = client.GetStream();
+                        var buf = new byte[2048];
+                        int n;
+                        for (byte[] answer = reply(new byte[0]); answer != null; answer = reply(n > 0 ? buf.Take(n).ToArray() : null))
+                        {
+                            stream.Write(answer, 0, answer.Length);
+                            n = stream.Read(buf, 0, buf.Length);
+                        }
                     }
                 }
+                catch (IOException) { }
                 listener.Stop();
             }) { IsBackground = true }.Start();
+        }
+
+        /// <summary>A reply frame: the bytes given, then their Modbus CRC, low byte first.</summary>
+        public static byte[] Frame(params byte[] body)
+        {
+            ushort crc = devicesim.device.Crc(body, body.Length);
+            return body.Concat(new[] { (byte)crc, (byte)(crc >> 8) }).ToArray();
+        }
+
+        /// <summary>Chooses a combo box item by its text, as a user does.</summary>
+        public static void Pick(Form page, string combo, string item)
+        {
+            var box = Find<ComboBox>(page, combo);
+            Assert.Contains(item, box.Items.Cast<string>());
+            box.SelectedIndex = box.Items.IndexOf(item);
         }
 
         /// <summary>Selects every tab page that holds the control, as a user does to see it.</summary>
