@@ -1,0 +1,381 @@
+using System;
+using System.Drawing;
+using System.IO.Ports;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace bramevio.tests
+{
+    /// <summary>The RS485 repeater page (formmxs1), opened from its two home buttons.</summary>
+    public class mxs1tests
+    {
+        const string rule = "该模式只适用Modbus-RTU标准协议，且设备必须使用【CRC校验过滤】或【地址掩码&CRC校验过滤】";
+        static readonly string[] ports = { "s1", "m1", "m2", "m3", "m4" };
+
+        /// <summary>Every field write-all sends, in the order of the settings block.</summary>
+        static readonly string[] fields = new[] { "cbxworkmode", "cbxtransmode", "cbxmaskmode", "numshaketime", "txtaddrmaskmst", "txtaddrmaskslv" }
+            .Concat(ports.SelectMany(p => new[] { "baudrate", "datalen", "parity", "stopbit" }.Select(f => "cbx" + p + f)
+                .Concat(new[] { "num" + p + "frametime", "num" + p + "timeout" })))
+            .Concat(new[] { "addr", "reg" }.SelectMany(k => Enumerable.Range(1, 4).SelectMany(i => new[] { "num" + k + "s" + i, "num" + k + "m" + i })))
+            .ToArray();
+
+        static string Value(Form page, string name)
+        {
+            Control c = page.Controls.Find(name, true).Single();
+            if (c is ComboBox) return name + "=" + ((ComboBox)c).SelectedIndex;
+            if (c is NumericUpDown) return name + "=" + ((NumericUpDown)c).Value;
+            return name + "=" + c.Text;
+        }
+
+        static ComboBox Combo(Form page, string name)
+        {
+            return ui.Find<ComboBox>(page, name);
+        }
+
+        static Form Home(bramevioForm main, string button)
+        {
+            ui.Find<Button>(main, "btnhome").PerformClick();
+            Application.DoEvents();
+            return ui.Open(main, button);
+        }
+
+        /// <summary>ui.Connect, waiting for a new "TCP 连接成功" when the log already has one.</summary>
+        static void Connect(Form page, int port)
+        {
+            Func<int> count = () => ui.Log(page).Split(new[] { "TCP 连接成功" }, StringSplitOptions.None).Length;
+            int before = count();
+            ui.Connect(page, port);
+            Assert.True(ui.Until(() => count() > before), ui.Log(page));
+        }
+
+        static byte[] Frame(params byte[] body)
+        {
+            byte[] f = new byte[body.Length + 2];
+            body.CopyTo(f, 0);
+            ushort crc = devicesim.device.Crc(body, body.Length);
+            f[body.Length] = (byte)crc;
+            f[body.Length + 1] = (byte)(crc >> 8);
+            return f;
+        }
+
+        /// <summary>A device that answers each request with the next of replies, then closes when the page does (or at once when there are none).</summary>
+        static int Fake(params byte[][] replies)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            new Thread(() =>
+            {
+                using (TcpClient client = listener.AcceptTcpClient())
+                {
+                    NetworkStream stream = client.GetStream();
+                    byte[] buf = new byte[256];
+                    foreach (byte[] r in replies)
+                    {
+                        if (stream.Read(buf, 0, buf.Length) <= 0) break;
+                        stream.Write(r, 0, r.Length);
+                    }
+                    while (replies.Length > 0 && stream.Read(buf, 0, buf.Length) > 0) { }
+                }
+                listener.Stop();
+            }) { IsBackground = true }.Start();
+            return ((IPEndPoint)listener.LocalEndpoint).Port;
+        }
+
+        [Fact]
+        public void page_opens_with_defaults_and_ports_listed()
+        {
+            using (var main = ui.Start())
+            {
+                var page = ui.Open(main, "btndtum2s1");
+                string[] found = SerialPort.GetPortNames();
+                Array.Sort(found);
+                Assert.Equal(found, Combo(page, "cbxcomnum").Items.Cast<string>());
+                Assert.Equal("9600 None 8 1", string.Join(" ", new[] { "baudrate", "parity", "databit", "stopbit" }.Select(f => Combo(page, "cbxcom" + f).Text)));
+                foreach (string p in ports)
+                {
+                    Assert.Equal("9600 8 None 1", string.Join(" ", new[] { "baudrate", "datalen", "parity", "stopbit" }.Select(f => Combo(page, "cbx" + p + f).Text)));
+                }
+                Assert.Equal("多主1从 透明传输 无过滤", Combo(page, "cbxworkmode").Text + " " + Combo(page, "cbxtransmode").Text + " " + Combo(page, "cbxmaskmode").Text);
+                Assert.Equal("FF FF", ui.Find<TextBox>(page, "txtaddrmaskmst").Text + " " + ui.Find<TextBox>(page, "txtaddrmaskslv").Text);
+                Assert.True(ui.Find<RadioButton>(page, "rdom2s1").Checked);
+                Assert.False(ui.Find<GroupBox>(page, "grpm3").Visible || ui.Find<GroupBox>(page, "grpm4").Visible);
+                Assert.Equal("", ui.Log(page));
+            }
+        }
+
+        [Fact]
+        public void refresh_refills_the_port_list()
+        {
+            using (var main = ui.Start())
+            {
+                var page = ui.Open(main, "btndtum2s1");
+                var cbx = Combo(page, "cbxcomnum");
+                cbx.Items.Add("COM99");
+                ui.Find<Button>(page, "btnrefresh").PerformClick();
+                string[] found = SerialPort.GetPortNames();
+                Array.Sort(found);
+                Assert.Equal(found, cbx.Items.Cast<string>());
+                Assert.Equal(cbx.Items.Count > 0 ? 0 : -1, cbx.SelectedIndex);
+            }
+        }
+
+        [Fact]
+        public void opening_the_serial_port_with_no_port_found_says_so()
+        {
+            using (var main = ui.Start())
+            {
+                var page = ui.Open(main, "btndtum2s1");
+                Combo(page, "cbxcomnum").Items.Clear();
+                var boxes = ui.Boxes(() => ui.Find<Button>(page, "btncomopen").PerformClick());
+                Assert.Equal(new[] { "未检测到串口，请插入串口工具后，重新打开本软件" }, boxes);
+                Assert.Equal("打开串口", ui.Find<Button>(page, "btncomopen").Text);
+            }
+        }
+
+        [Fact]
+        public void tcp_connects_disconnects_and_reports_a_dropped_or_refused_link()
+        {
+            int port;
+            ui.Device(72, out port);
+            using (var main = ui.Start())
+            {
+                var page = ui.Open(main, "btndtum2s1");
+                var button = ui.Find<Button>(page, "btnopentcp");
+                ui.Connect(page, port);
+                Assert.Equal("断开连接", button.Text);
+                ui.Click(page, "btnopentcp", "TCP 断开连接");
+                Assert.Equal("连接网络", button.Text);
+
+                Connect(page, Fake());
+                Assert.True(ui.Until(() => ui.Log(page).Contains("服务器断开")), ui.Log(page));
+                Assert.Equal("连接网络", button.Text);
+
+                var listener = new TcpListener(IPAddress.Loopback, 0);
+                listener.Start();
+                ui.Find<NumericUpDown>(page, "numconnport").Value = ((IPEndPoint)listener.LocalEndpoint).Port;
+                listener.Stop();
+                ui.Click(page, "btnopentcp", "TCP 连接失败");
+            }
+        }
+
+        [Fact]
+        public void write_all_then_read_all_brings_every_field_back()
+        {
+            int port;
+            var dev = ui.Device(72, out port);
+            using (var main = ui.Start())
+            {
+                var page = ui.Open(main, "btndtum4s1");
+                ui.Find<RadioButton>(page, "rdom4s1").PerformClick();
+                Combo(page, "cbxworkmode").SelectedIndex = 1;
+                Combo(page, "cbxmaskmode").SelectedIndex = 3;
+                Combo(page, "cbxtransmode").SelectedIndex = 2;
+                ui.Find<TextBox>(page, "txtaddrmaskmst").Text = "A5";
+                ui.Find<TextBox>(page, "txtaddrmaskslv").Text = "5A";
+                for (int k = 0; k < fields.Length; k++)
+                {
+                    Control c = page.Controls.Find(fields[k], true).Single();
+                    var cbx = c as ComboBox;
+                    if (cbx != null && k > 2 && cbx.Items.Count > 1)
+                        cbx.SelectedIndex = (cbx.SelectedIndex + 1 + k % (cbx.Items.Count - 1)) % cbx.Items.Count;
+                    var num = c as NumericUpDown;
+                    if (num != null)
+                        num.Value = num.Maximum == 255 ? 10 + k : 1000 + 111 * k;
+                }
+                string[] written = fields.Select(f => Value(page, f)).ToArray();
+
+                ui.Connect(page, port);
+                ui.Click(page, "btnwriteall", "请重新连接网络...");
+                Assert.Contains("设置成功，设备将自动重启...", ui.Log(page));
+                Assert.Equal(new byte[] { 0x59, 0x48, 1, 2, 3 }, dev.block.Take(5));
+                Assert.Equal(new byte[] { 0xA5, 0x5A }, dev.block.Skip(6).Take(2));
+                decimal reg = ui.Find<NumericUpDown>(page, "numregs1").Value;
+                Assert.Equal(reg, dev.block[56] * 256 + dev.block[57]);
+
+                page = Home(main, "btndtum4s1");
+                Assert.NotEqual(written, fields.Select(f => Value(page, f)));
+                ui.Connect(page, port);
+                // The fresh page still has 无过滤 when the read sets the transfer mode, so the forcing rule shows its box (notes §d 9).
+                ui.Boxes(() => ui.Click(page, "btnreadall", "参数读取成功"));
+                Assert.Equal(written, fields.Select(f => Value(page, f)));
+            }
+        }
+
+        [Fact]
+        public void bad_or_empty_mask_is_refused_and_nothing_is_sent()
+        {
+            int port;
+            var dev = ui.Device(72, out port);
+            using (var main = ui.Start())
+            {
+                var page = ui.Open(main, "btndtum2s1");
+                ui.Connect(page, port);
+                Combo(page, "cbxmaskmode").SelectedIndex = 1;
+                var mst = ui.Find<TextBox>(page, "txtaddrmaskmst");
+                var slv = ui.Find<TextBox>(page, "txtaddrmaskslv");
+                foreach (var masks in new[] { new[] { "G1", "FF" }, new[] { "FF", "" } })
+                {
+                    mst.Text = masks[0];
+                    slv.Text = masks[1];
+                    var boxes = ui.Boxes(() => ui.Find<Button>(page, "btnwriteall").PerformClick());
+                    Assert.Equal(new[] { "请输入16进制地址掩码" }, boxes);
+                }
+                ui.Until(() => false, 300);
+                Assert.DoesNotContain("写入所有设定参数", ui.Log(page));
+                Assert.All(dev.block.Skip(2), b => Assert.Equal(0, b));
+            }
+        }
+
+        [Fact]
+        public void read_without_a_link_says_which_link_is_not_open()
+        {
+            using (var main = ui.Start())
+            {
+                var page = ui.Open(main, "btndtum2s1");
+                var read = ui.Find<Button>(page, "btnreadall");
+                Assert.Equal(new[] { "串口未打开！" }, ui.Boxes(() => read.PerformClick()));
+                ui.Find<TabControl>(page, "tbcconn").SelectedIndex = 1;
+                Assert.Equal(new[] { "网络未连接！" }, ui.Boxes(() => read.PerformClick()));
+            }
+        }
+
+        [Fact]
+        public void factory_reset_and_reboot_answer_and_drop_the_link()
+        {
+            int port;
+            var dev = ui.Device(72, out port);
+            dev.block[2] = 1;
+            using (var main = ui.Start())
+            {
+                var page = ui.Open(main, "btndtum2s1");
+                ui.Connect(page, port);
+                ui.Click(page, "btnrstfac", "请重新连接网络...");
+                Assert.Contains("恢复出厂成功，设备将自动重启...", ui.Log(page));
+                Assert.Equal(0, dev.block[2]);
+                Connect(page, port);
+                ui.Click(page, "btnreboot", "设备重启成功");
+                Assert.True(ui.Until(() => ui.Log(page).EndsWith("请重新连接网络...")), ui.Log(page));
+                Assert.Equal("连接网络", ui.Find<Button>(page, "btnopentcp").Text);
+            }
+        }
+
+        [Fact]
+        public void clear_empties_the_log()
+        {
+            using (var main = ui.Start())
+            {
+                var page = ui.Open(main, "btndtum2s1");
+                ui.Boxes(() => ui.Find<Button>(page, "btnreboot").PerformClick());
+                Assert.NotEqual("", ui.Log(page));
+                ui.Find<Button>(page, "btnclear").PerformClick();
+                Assert.Equal("", ui.Log(page));
+            }
+        }
+
+        [Fact]
+        public void bad_replies_are_reported()
+        {
+            byte[] crc = Frame(1, 0x5B, 0, 0, 0, 0x48, 0x59, 0x48, 0);
+            crc[crc.Length - 1] ^= 1;
+            int port = Fake(crc,
+                Frame(1, 0x03, 0, 0, 0, 0x48, 0x59, 0x48, 0),
+                Frame(1, 0x5B, 0, 0, 0, 0x10, 0x59, 0x48, 0),
+                Frame(1, 0x5B, 0, 0, 0, 0x48, 0x59, 0x48, 0, 0, 0, 0));
+            using (var main = ui.Start())
+            {
+                var page = ui.Open(main, "btndtum2s1");
+                ui.Connect(page, port);
+                foreach (string expect in new[] { " CRC校验错误", " 功能码错误", "接收数据长度错误，请重试!", "接收数据不完整，请重试!" })
+                {
+                    ui.Click(page, "btnreadall", expect);
+                }
+                Assert.DoesNotContain("参数读取成功", ui.Log(page));
+            }
+        }
+
+        [Fact]
+        public void modes_set_tips_groups_and_the_crc_filter_rule()
+        {
+            using (var main = ui.Start())
+            {
+                var page = ui.Open(main, "btndtum2s1");
+                Func<string, Label> tip = n => ui.Find<Label>(page, "lbl" + n + "tip");
+                Func<string, bool> on = n => ui.Find<GroupBox>(page, n).Enabled;
+                Assert.Equal("作为从机1", tip("s1").Text);
+                Assert.Equal(Color.Blue, tip("s1").ForeColor);
+                Assert.Equal("作为主机4", tip("m4").Text);
+                Assert.Equal(Color.Red, tip("m4").ForeColor);
+                Combo(page, "cbxworkmode").SelectedIndex = 1;
+                Assert.Equal("作为主机1", tip("s1").Text);
+                Assert.Equal(Color.Red, tip("s1").ForeColor);
+                for (int i = 1; i <= 4; i++)
+                {
+                    Assert.Equal("作为从机" + i, tip("m" + i).Text);
+                    Assert.Equal(Color.Blue, tip("m" + i).ForeColor);
+                }
+
+                var trans = Combo(page, "cbxtransmode");
+                var mask = Combo(page, "cbxmaskmode");
+                Assert.False(on("grpaddr") || on("grpreg") || on("grpaddrmask"));
+                Assert.Equal(new[] { rule }, ui.Boxes(() => trans.SelectedIndex = 1));
+                Assert.Equal("CRC校验过滤", mask.Text);
+                Assert.Contains(rule, ui.Log(page));
+                Assert.True(on("grpaddr") && !on("grpreg"));
+                Assert.Empty(ui.Boxes(() => trans.SelectedIndex = 2));
+                Assert.True(on("grpaddr") && on("grpreg"));
+                Assert.Equal(new[] { rule }, ui.Boxes(() => mask.SelectedIndex = 0));
+                Assert.Equal("CRC校验过滤", mask.Text);
+                mask.SelectedIndex = 3;
+                Assert.True(on("grpaddrmask"));
+                trans.SelectedIndex = 0;
+                Assert.False(on("grpaddr") || on("grpreg"));
+                Assert.Empty(ui.Boxes(() => mask.SelectedIndex = 1));
+                Assert.True(on("grpaddrmask"));
+
+                ui.Find<RadioButton>(page, "rdom4s1").PerformClick();
+                Assert.False(ui.Find<RadioButton>(page, "rdom2s1").Checked);
+                Assert.True(ui.Find<GroupBox>(page, "grpm3").Visible && ui.Find<GroupBox>(page, "grpm4").Visible);
+                ui.Find<RadioButton>(page, "rdom2s1").PerformClick();
+                Assert.False(ui.Find<GroupBox>(page, "grpm3").Visible || ui.Find<GroupBox>(page, "grpm4").Visible);
+            }
+        }
+
+        [Fact]
+        public void connection_tab_stays_on_the_open_link()
+        {
+            int port;
+            ui.Device(72, out port);
+            using (var main = ui.Start())
+            {
+                var page = ui.Open(main, "btndtum2s1");
+                var tabs = ui.Find<TabControl>(page, "tbcconn");
+                ui.Connect(page, port);
+                tabs.SelectedIndex = 0;
+                Assert.Equal(1, tabs.SelectedIndex);
+                ui.Click(page, "btnopentcp", "TCP 断开连接");
+                tabs.SelectedIndex = 0;
+                Assert.Equal(0, tabs.SelectedIndex);
+            }
+        }
+
+        [Fact]
+        public void closing_the_page_releases_the_tcp_link()
+        {
+            int port;
+            ui.Device(72, out port);
+            using (var main = ui.Start())
+            {
+                var page = ui.Open(main, "btndtum2s1");
+                ui.Connect(page, port);
+                page = Home(main, "btndtum2s1");
+                // The stand-in serves one link at a time: this read is answered only once the closed page let go of its link.
+                ui.Connect(page, port);
+                ui.Click(page, "btnreadall", "参数读取成功");
+            }
+        }
+    }
+}
