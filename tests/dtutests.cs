@@ -1,9 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.IO.Ports;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -82,11 +79,8 @@ namespace bramevio.tests
         {
             int port, closing, none;
             ui.Device(740, out port);
-            ui.Peer(frame => null, out closing);
-            var free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            none = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
+            ui.Peer(out closing);
+            none = ui.FreePort();
             using (var main = ui.Start())
             {
                 var page = ui.Open(main, button);
@@ -268,15 +262,12 @@ namespace bramevio.tests
         public void d10_bad_replies_are_reported()
         {
             int port;
-            var replies = new Queue<byte[]>(new[]
-            {
+            ui.Peer(out port,
                 new byte[] { 1, 0x5B, 0, 0, 2, 0xE4, 0x59, 0x48, 0, 0, 0 },
                 ui.Frame(1, 0x03, 0, 0, 0, 2, 0x59, 0x48, 0),
                 ui.Frame(1, 0x5B, 0, 0, 0, 0x48, 0x59, 0x48, 0),
-                ui.Frame(1, 0x5B, 0, 0, 2, 0xE4, 0x59, 0x48, 0, 0, 0, 0),
-            });
+                ui.Frame(1, 0x5B, 0, 0, 2, 0xE4, 0x59, 0x48, 0, 0, 0, 0));
             string[] says = { " CRC校验错误", " 功能码错误", "接收数据长度错误，请重试!", "接收数据不完整，请重试!" };
-            ui.Peer(frame => frame == null || frame.Length == 0 ? frame : replies.Dequeue(), out port);
             using (var main = ui.Start())
             {
                 var page = ui.Open(main, button);
@@ -389,12 +380,7 @@ namespace bramevio.tests
         public void d14_closing_the_page_releases_the_tcp_link()
         {
             int port;
-            var closed = new ManualResetEvent(false);
-            ui.Peer(frame =>
-            {
-                if (frame == null) closed.Set();
-                return frame;
-            }, out port);
+            ui.Device(740, out port);
             using (var main = ui.Start())
             {
                 var page = ui.Open(main, button);
@@ -402,7 +388,10 @@ namespace bramevio.tests
                 ui.Find<Button>(main, "btnhome").PerformClick();
                 Application.DoEvents();
                 Assert.True(page.IsDisposed);
-                Assert.True(closed.WaitOne(5000));
+                // The stand-in serves one link at a time: this reboot is answered only once the closed page let go of its link.
+                page = ui.Open(main, button);
+                ui.Connect(page, port);
+                ui.Click(page, "btnreboot", "设备重启成功");
             }
         }
     }

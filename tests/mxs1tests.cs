@@ -2,9 +2,6 @@ using System;
 using System.Drawing;
 using System.IO.Ports;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -31,60 +28,6 @@ namespace bramevio.tests
             return name + "=" + c.Text;
         }
 
-        static ComboBox Combo(Form page, string name)
-        {
-            return ui.Find<ComboBox>(page, name);
-        }
-
-        static Form Home(bramevioForm main, string button)
-        {
-            ui.Find<Button>(main, "btnhome").PerformClick();
-            Application.DoEvents();
-            return ui.Open(main, button);
-        }
-
-        /// <summary>ui.Connect, waiting for a new "TCP 连接成功" when the log already has one.</summary>
-        static void Connect(Form page, int port)
-        {
-            Func<int> count = () => ui.Log(page).Split(new[] { "TCP 连接成功" }, StringSplitOptions.None).Length;
-            int before = count();
-            ui.Connect(page, port);
-            Assert.True(ui.Until(() => count() > before), ui.Log(page));
-        }
-
-        static byte[] Frame(params byte[] body)
-        {
-            byte[] f = new byte[body.Length + 2];
-            body.CopyTo(f, 0);
-            ushort crc = devicesim.device.Crc(body, body.Length);
-            f[body.Length] = (byte)crc;
-            f[body.Length + 1] = (byte)(crc >> 8);
-            return f;
-        }
-
-        /// <summary>A device that answers each request with the next of replies, then closes when the page does (or at once when there are none).</summary>
-        static int Fake(params byte[][] replies)
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            new Thread(() =>
-            {
-                using (TcpClient client = listener.AcceptTcpClient())
-                {
-                    NetworkStream stream = client.GetStream();
-                    byte[] buf = new byte[256];
-                    foreach (byte[] r in replies)
-                    {
-                        if (stream.Read(buf, 0, buf.Length) <= 0) break;
-                        stream.Write(r, 0, r.Length);
-                    }
-                    while (replies.Length > 0 && stream.Read(buf, 0, buf.Length) > 0) { }
-                }
-                listener.Stop();
-            }) { IsBackground = true }.Start();
-            return ((IPEndPoint)listener.LocalEndpoint).Port;
-        }
-
         [Fact]
         public void page_opens_with_defaults_and_ports_listed()
         {
@@ -93,13 +36,13 @@ namespace bramevio.tests
                 var page = ui.Open(main, "btndtum2s1");
                 string[] found = SerialPort.GetPortNames();
                 Array.Sort(found);
-                Assert.Equal(found, Combo(page, "cbxcomnum").Items.Cast<string>());
-                Assert.Equal("9600 None 8 1", string.Join(" ", new[] { "baudrate", "parity", "databit", "stopbit" }.Select(f => Combo(page, "cbxcom" + f).Text)));
+                Assert.Equal(found, ui.Find<ComboBox>(page, "cbxcomnum").Items.Cast<string>());
+                Assert.Equal("9600 None 8 1", string.Join(" ", new[] { "baudrate", "parity", "databit", "stopbit" }.Select(f => ui.Find<ComboBox>(page, "cbxcom" + f).Text)));
                 foreach (string p in ports)
                 {
-                    Assert.Equal("9600 8 None 1", string.Join(" ", new[] { "baudrate", "datalen", "parity", "stopbit" }.Select(f => Combo(page, "cbx" + p + f).Text)));
+                    Assert.Equal("9600 8 None 1", string.Join(" ", new[] { "baudrate", "datalen", "parity", "stopbit" }.Select(f => ui.Find<ComboBox>(page, "cbx" + p + f).Text)));
                 }
-                Assert.Equal("多主1从 透明传输 无过滤", Combo(page, "cbxworkmode").Text + " " + Combo(page, "cbxtransmode").Text + " " + Combo(page, "cbxmaskmode").Text);
+                Assert.Equal("多主1从 透明传输 无过滤", ui.Find<ComboBox>(page, "cbxworkmode").Text + " " + ui.Find<ComboBox>(page, "cbxtransmode").Text + " " + ui.Find<ComboBox>(page, "cbxmaskmode").Text);
                 Assert.Equal("FF FF", ui.Find<TextBox>(page, "txtaddrmaskmst").Text + " " + ui.Find<TextBox>(page, "txtaddrmaskslv").Text);
                 Assert.True(ui.Find<RadioButton>(page, "rdom2s1").Checked);
                 Assert.False(ui.Find<GroupBox>(page, "grpm3").Visible || ui.Find<GroupBox>(page, "grpm4").Visible);
@@ -113,7 +56,7 @@ namespace bramevio.tests
             using (var main = ui.Start())
             {
                 var page = ui.Open(main, "btndtum2s1");
-                var cbx = Combo(page, "cbxcomnum");
+                var cbx = ui.Find<ComboBox>(page, "cbxcomnum");
                 cbx.Items.Add("COM99");
                 ui.Find<Button>(page, "btnrefresh").PerformClick();
                 string[] found = SerialPort.GetPortNames();
@@ -129,7 +72,7 @@ namespace bramevio.tests
             using (var main = ui.Start())
             {
                 var page = ui.Open(main, "btndtum2s1");
-                Combo(page, "cbxcomnum").Items.Clear();
+                ui.Find<ComboBox>(page, "cbxcomnum").Items.Clear();
                 var boxes = ui.Boxes(() => ui.Find<Button>(page, "btncomopen").PerformClick());
                 Assert.Equal(new[] { "未检测到串口，请插入串口工具后，重新打开本软件" }, boxes);
                 Assert.Equal("打开串口", ui.Find<Button>(page, "btncomopen").Text);
@@ -150,14 +93,13 @@ namespace bramevio.tests
                 ui.Click(page, "btnopentcp", "TCP 断开连接");
                 Assert.Equal("连接网络", button.Text);
 
-                Connect(page, Fake());
+                int gone;
+                ui.Peer(out gone);
+                ui.Connect(page, gone);
                 Assert.True(ui.Until(() => ui.Log(page).Contains("服务器断开")), ui.Log(page));
                 Assert.Equal("连接网络", button.Text);
 
-                var listener = new TcpListener(IPAddress.Loopback, 0);
-                listener.Start();
-                ui.Find<NumericUpDown>(page, "numconnport").Value = ((IPEndPoint)listener.LocalEndpoint).Port;
-                listener.Stop();
+                ui.Find<NumericUpDown>(page, "numconnport").Value = ui.FreePort();
                 ui.Click(page, "btnopentcp", "TCP 连接失败");
             }
         }
@@ -171,9 +113,9 @@ namespace bramevio.tests
             {
                 var page = ui.Open(main, "btndtum4s1");
                 ui.Find<RadioButton>(page, "rdom4s1").PerformClick();
-                Combo(page, "cbxworkmode").SelectedIndex = 1;
-                Combo(page, "cbxmaskmode").SelectedIndex = 3;
-                Combo(page, "cbxtransmode").SelectedIndex = 2;
+                ui.Find<ComboBox>(page, "cbxworkmode").SelectedIndex = 1;
+                ui.Find<ComboBox>(page, "cbxmaskmode").SelectedIndex = 3;
+                ui.Find<ComboBox>(page, "cbxtransmode").SelectedIndex = 2;
                 ui.Find<TextBox>(page, "txtaddrmaskmst").Text = "A5";
                 ui.Find<TextBox>(page, "txtaddrmaskslv").Text = "5A";
                 for (int k = 0; k < fields.Length; k++)
@@ -196,7 +138,8 @@ namespace bramevio.tests
                 decimal reg = ui.Find<NumericUpDown>(page, "numregs1").Value;
                 Assert.Equal(reg, dev.block[56] * 256 + dev.block[57]);
 
-                page = Home(main, "btndtum4s1");
+                ui.Open(main, "btnhome");
+                page = ui.Open(main, "btndtum4s1");
                 Assert.NotEqual(written, fields.Select(f => Value(page, f)));
                 ui.Connect(page, port);
                 // The fresh page still has 无过滤 when the read sets the transfer mode, so the forcing rule shows its box (notes §d 9).
@@ -214,7 +157,7 @@ namespace bramevio.tests
             {
                 var page = ui.Open(main, "btndtum2s1");
                 ui.Connect(page, port);
-                Combo(page, "cbxmaskmode").SelectedIndex = 1;
+                ui.Find<ComboBox>(page, "cbxmaskmode").SelectedIndex = 1;
                 var mst = ui.Find<TextBox>(page, "txtaddrmaskmst");
                 var slv = ui.Find<TextBox>(page, "txtaddrmaskslv");
                 foreach (var masks in new[] { new[] { "G1", "FF" }, new[] { "FF", "" } })
@@ -256,7 +199,7 @@ namespace bramevio.tests
                 ui.Click(page, "btnrstfac", "请重新连接网络...");
                 Assert.Contains("恢复出厂成功，设备将自动重启...", ui.Log(page));
                 Assert.Equal(0, dev.block[2]);
-                Connect(page, port);
+                ui.Connect(page, port);
                 ui.Click(page, "btnreboot", "设备重启成功");
                 Assert.True(ui.Until(() => ui.Log(page).EndsWith("请重新连接网络...")), ui.Log(page));
                 Assert.Equal("连接网络", ui.Find<Button>(page, "btnopentcp").Text);
@@ -279,12 +222,13 @@ namespace bramevio.tests
         [Fact]
         public void bad_replies_are_reported()
         {
-            byte[] crc = Frame(1, 0x5B, 0, 0, 0, 0x48, 0x59, 0x48, 0);
+            byte[] crc = ui.Frame(1, 0x5B, 0, 0, 0, 0x48, 0x59, 0x48, 0);
             crc[crc.Length - 1] ^= 1;
-            int port = Fake(crc,
-                Frame(1, 0x03, 0, 0, 0, 0x48, 0x59, 0x48, 0),
-                Frame(1, 0x5B, 0, 0, 0, 0x10, 0x59, 0x48, 0),
-                Frame(1, 0x5B, 0, 0, 0, 0x48, 0x59, 0x48, 0, 0, 0, 0));
+            int port;
+            ui.Peer(out port, crc,
+                ui.Frame(1, 0x03, 0, 0, 0, 0x48, 0x59, 0x48, 0),
+                ui.Frame(1, 0x5B, 0, 0, 0, 0x10, 0x59, 0x48, 0),
+                ui.Frame(1, 0x5B, 0, 0, 0, 0x48, 0x59, 0x48, 0, 0, 0, 0));
             using (var main = ui.Start())
             {
                 var page = ui.Open(main, "btndtum2s1");
@@ -309,7 +253,7 @@ namespace bramevio.tests
                 Assert.Equal(Color.Blue, tip("s1").ForeColor);
                 Assert.Equal("作为主机4", tip("m4").Text);
                 Assert.Equal(Color.Red, tip("m4").ForeColor);
-                Combo(page, "cbxworkmode").SelectedIndex = 1;
+                ui.Find<ComboBox>(page, "cbxworkmode").SelectedIndex = 1;
                 Assert.Equal("作为主机1", tip("s1").Text);
                 Assert.Equal(Color.Red, tip("s1").ForeColor);
                 for (int i = 1; i <= 4; i++)
@@ -318,8 +262,8 @@ namespace bramevio.tests
                     Assert.Equal(Color.Blue, tip("m" + i).ForeColor);
                 }
 
-                var trans = Combo(page, "cbxtransmode");
-                var mask = Combo(page, "cbxmaskmode");
+                var trans = ui.Find<ComboBox>(page, "cbxtransmode");
+                var mask = ui.Find<ComboBox>(page, "cbxmaskmode");
                 Assert.False(on("grpaddr") || on("grpreg") || on("grpaddrmask"));
                 Assert.Equal(new[] { rule }, ui.Boxes(() => trans.SelectedIndex = 1));
                 Assert.Equal("CRC校验过滤", mask.Text);
@@ -355,7 +299,9 @@ namespace bramevio.tests
                 var tabs = ui.Find<TabControl>(page, "tbcconn");
                 ui.Connect(page, port);
                 tabs.SelectedIndex = 0;
+                Application.DoEvents();
                 Assert.Equal(1, tabs.SelectedIndex);
+                Assert.True(ui.Find<Button>(page, "btnopentcp").Visible);
                 ui.Click(page, "btnopentcp", "TCP 断开连接");
                 tabs.SelectedIndex = 0;
                 Assert.Equal(0, tabs.SelectedIndex);
@@ -371,7 +317,8 @@ namespace bramevio.tests
             {
                 var page = ui.Open(main, "btndtum2s1");
                 ui.Connect(page, port);
-                page = Home(main, "btndtum2s1");
+                ui.Open(main, "btnhome");
+                page = ui.Open(main, "btndtum2s1");
                 // The stand-in serves one link at a time: this read is answered only once the closed page let go of its link.
                 ui.Connect(page, port);
                 ui.Click(page, "btnreadall", "参数读取成功");

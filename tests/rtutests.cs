@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO.Ports;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
 
@@ -85,13 +83,10 @@ namespace bramevio.tests
                 ui.Click(page, "btnopentcp", "TCP 断开连接");
                 Assert.Equal("连接网络", ui.Find<Button>(page, "btnopentcp").Text);
 
-                var unused = new TcpListener(IPAddress.Loopback, 0);
-                unused.Start();
-                ui.Find<NumericUpDown>(page, "numconnport").Value = ((IPEndPoint)unused.LocalEndpoint).Port;
-                unused.Stop();
+                ui.Find<NumericUpDown>(page, "numconnport").Value = ui.FreePort();
                 ui.Click(page, "btnopentcp", "TCP 连接失败");
 
-                ui.Peer(frame => null, out port);
+                ui.Peer(out port);
                 ui.Connect(page, port);
                 Assert.True(ui.Until(() => ui.Log(page).Contains("服务器断开")), ui.Log(page));
                 Assert.Equal("连接网络", ui.Find<Button>(page, "btnopentcp").Text);
@@ -228,16 +223,13 @@ namespace bramevio.tests
         [Fact]
         public void replies_with_bad_crc_function_or_length_are_reported()
         {
-            var replies = new Queue<byte[]>(new[]
-            {
+            int port;
+            ui.Peer(out port,
                 new byte[] { 1, 0x5B, 0, 0, 2, 0xE4, 0x59, 0x48, 0, 0, 0 },
                 ui.Frame(1, 0x03, 0, 0, 2, 0xE4, 0x59, 0x48, 0),
                 ui.Frame(1, 0x5B, 0, 0, 1, 0xD4, 0x59, 0x48, 0),
                 ui.Frame(1, 0x5B, 0, 0, 2, 0xE4, 0x59, 0x48, 0, 0, 0, 0),
-                ui.Frame(1, 0x5B, 0, 0, 2, 0xE4, 0x59, 0x48, 1),
-            });
-            int port;
-            ui.Peer(frame => frame == null || frame.Length == 0 ? frame : replies.Dequeue(), out port);
+                ui.Frame(1, 0x5B, 0, 0, 2, 0xE4, 0x59, 0x48, 1));
             using (var main = ui.Start())
             {
                 var page = ui.Open(main, "btnrtuethiorly");

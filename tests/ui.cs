@@ -31,34 +31,36 @@ namespace bramevio.tests
             return dev;
         }
 
-        /// <summary>
-        /// A peer on 127.0.0.1 for one connection: reply is called with an empty frame on accept, with each
-        /// frame read, and with null when the page closes the link; its answer is sent, and a null answer closes the link.
-        /// </summary>
-        public static void Peer(Func<byte[], byte[]> reply, out int port)
+        /// <summary>A peer on 127.0.0.1 for one link: it answers each frame it reads with the next of replies, and closes the link when they run out.</summary>
+        public static void Peer(out int port, params byte[][] replies)
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             port = ((IPEndPoint)listener.LocalEndpoint).Port;
             new Thread(() =>
             {
-                try
+                using (var client = listener.AcceptTcpClient())
                 {
-                    using (var client = listener.AcceptTcpClient())
+                    var stream = client.GetStream();
+                    var buf = new byte[2048];
+                    foreach (var reply in replies)
                     {
-                        var stream = client.GetStream();
-                        var buf = new byte[2048];
-                        int n;
-                        for (byte[] answer = reply(new byte[0]); answer != null; answer = reply(n > 0 ? buf.Take(n).ToArray() : null))
-                        {
-                            stream.Write(answer, 0, answer.Length);
-                            n = stream.Read(buf, 0, buf.Length);
-                        }
+                        if (stream.Read(buf, 0, buf.Length) <= 0) break;
+                        stream.Write(reply, 0, reply.Length);
                     }
                 }
-                catch (IOException) { }
                 listener.Stop();
             }) { IsBackground = true }.Start();
+        }
+
+        /// <summary>A port of 127.0.0.1 that nothing listens on.</summary>
+        public static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
         }
 
         /// <summary>A reply frame: the bytes given, then their Modbus CRC, low byte first.</summary>
@@ -101,8 +103,10 @@ namespace bramevio.tests
             Find<NumericUpDown>(page, "numconnip2").Value = 0;
             Find<NumericUpDown>(page, "numconnip3").Value = 1;
             Find<NumericUpDown>(page, "numconnport").Value = port;
+            Func<int> connected = () => Log(page).Split(new[] { "TCP 连接成功" }, StringSplitOptions.None).Length;
+            int before = connected();
             Find<Button>(page, "btnopentcp").PerformClick();
-            Assert.True(Until(() => Log(page).Contains("TCP 连接成功")), Log(page));
+            Assert.True(Until(() => connected() > before), Log(page));
         }
 
         public static string Log(Form page)
