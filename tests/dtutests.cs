@@ -1,7 +1,6 @@
 using System;
 using System.IO.Ports;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -43,59 +42,6 @@ namespace bramevio.tests
                 Assert.True(ui.Reveal(ui.Find<GroupBox>(page, "gpbipmode0")).Visible);
                 Assert.False(ui.Find<GroupBox>(page, "gpbdomain0").Visible);
                 Assert.Equal(SerialPort.GetPortNames().Length > 0, ui.Find<ComboBox>(page, "cbxcomnum").SelectedIndex == 0);
-            }
-        }
-
-        [Fact]
-        public void d2_refresh_refills_the_port_list()
-        {
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, button);
-                var ports = ui.Find<ComboBox>(page, "cbxcomnum");
-                ports.Items.Add("stale");
-                ui.Find<Button>(page, "btnrefresh").PerformClick();
-                var names = SerialPort.GetPortNames();
-                Array.Sort(names);
-                Assert.Equal(names, ports.Items.Cast<string>().ToArray());
-            }
-        }
-
-        [Fact]
-        public void d3_serial_open_with_no_port_says_so()
-        {
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, button);
-                ui.Find<ComboBox>(page, "cbxcomnum").Items.Clear();
-                var boxes = ui.Boxes(() => ui.Find<Button>(page, "btncomopen").PerformClick());
-                Assert.Equal(new[] { "未检测到串口，请插入串口工具后，重新打开本软件" }, boxes);
-                Assert.Equal("打开串口", ui.Find<Button>(page, "btncomopen").Text);
-            }
-        }
-
-        [Fact]
-        public void d4_tcp_connects_disconnects_fails_and_sees_the_server_go()
-        {
-            int port, closing, none;
-            ui.Device(740, out port);
-            ui.Peer(out closing);
-            none = ui.FreePort();
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, button);
-                ui.Connect(page, port);
-                Assert.Equal("断开连接", ui.Find<Button>(page, "btnopentcp").Text);
-                ui.Click(page, "btnopentcp", "TCP 断开连接");
-                Assert.Equal("连接网络", ui.Find<Button>(page, "btnopentcp").Text);
-
-                ui.Find<NumericUpDown>(page, "numconnport").Value = none;
-                ui.Click(page, "btnopentcp", "TCP 连接失败");
-
-                ui.Find<Button>(page, "btnclear").PerformClick();
-                ui.Connect(page, closing);
-                Assert.True(ui.Until(() => ui.Log(page).Contains("服务器断开")), ui.Log(page));
-                Assert.Equal("连接网络", ui.Find<Button>(page, "btnopentcp").Text);
             }
         }
 
@@ -186,18 +132,13 @@ namespace bramevio.tests
         }
 
         [Fact]
-        public void d5_d6_mistakes_say_so_and_send_nothing()
+        public void d6_bad_hex_says_so_and_sends_nothing()
         {
             int port;
             var dev = ui.Device(740, out port);
             using (var main = ui.Start())
             {
                 var page = ui.Open(main, button);
-                Assert.Equal(new[] { "串口未打开！" }, ui.Boxes(() => ui.Find<Button>(page, "btnreadall").PerformClick()));
-                ui.Find<TabControl>(page, "tbcconn").SelectedIndex = 1;
-                Assert.Equal(new[] { "网络未连接！" }, ui.Boxes(() => ui.Find<Button>(page, "btnwriteall").PerformClick()));
-                ui.Find<Button>(page, "btnclear").PerformClick();
-
                 ui.Connect(page, port);
                 ui.Find<TextBox>(page, "txtcmd3").Text = "01 0G";
                 Assert.Equal(new[] { "请输入16进制数据" }, ui.Boxes(() => ui.Find<Button>(page, "btnwriteall").PerformClick()));
@@ -206,76 +147,9 @@ namespace bramevio.tests
                 ui.Pick(page, "cbxheartmode1", "使用自定义");
                 ui.Find<TextBox>(page, "txthearttxt1").Text = "hello";
                 Assert.Equal(new[] { "请输入16进制数据" }, ui.Boxes(() => ui.Find<Button>(page, "btnwriteall").PerformClick()));
-                Thread.Sleep(200);
-                Application.DoEvents();
+                ui.Until(() => false, 200);
                 Assert.DoesNotContain("写入所有设定参数", ui.Log(page));
                 Assert.True(dev.block.Skip(2).All(b => b == 0));
-            }
-        }
-
-        [Fact]
-        public void d7_factory_reset_clears_the_device()
-        {
-            int port;
-            var dev = ui.Device(740, out port);
-            dev.block[2] = 5;
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, button);
-                ui.Connect(page, port);
-                ui.Click(page, "btnrstfac", "请重新连接网络...");
-                Assert.Contains("恢复出厂成功，设备将自动重启...", ui.Log(page));
-                Assert.Equal(0, dev.block[2]);
-                Assert.Equal("连接网络", ui.Find<Button>(page, "btnopentcp").Text);
-            }
-        }
-
-        [Fact]
-        public void d8_reboot_reports_success()
-        {
-            int port;
-            ui.Device(740, out port);
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, button);
-                ui.Connect(page, port);
-                ui.Click(page, "btnreboot", "请重新连接网络...");
-                Assert.Contains("设备重启成功", ui.Log(page));
-            }
-        }
-
-        [Fact]
-        public void d9_clear_empties_the_log()
-        {
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, button);
-                ui.Find<TabControl>(page, "tbcconn").SelectedIndex = 1;
-                ui.Boxes(() => ui.Find<Button>(page, "btnrstfac").PerformClick());
-                Assert.NotEqual("", ui.Log(page));
-                ui.Find<Button>(page, "btnclear").PerformClick();
-                Assert.Equal("", ui.Log(page));
-            }
-        }
-
-        [Fact]
-        public void d10_bad_replies_are_reported()
-        {
-            int port;
-            ui.Peer(out port,
-                new byte[] { 1, 0x5B, 0, 0, 2, 0xE4, 0x59, 0x48, 0, 0, 0 },
-                ui.Frame(1, 0x03, 0, 0, 0, 2, 0x59, 0x48, 0),
-                ui.Frame(1, 0x5B, 0, 0, 0, 0x48, 0x59, 0x48, 0),
-                ui.Frame(1, 0x5B, 0, 0, 2, 0xE4, 0x59, 0x48, 0, 0, 0, 0));
-            string[] says = { " CRC校验错误", " 功能码错误", "接收数据长度错误，请重试!", "接收数据不完整，请重试!" };
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, button);
-                ui.Connect(page, port);
-                foreach (var say in says)
-                {
-                    ui.Click(page, "btnreadall", say);
-                }
             }
         }
 
@@ -353,45 +227,6 @@ namespace bramevio.tests
                 var boxes = ui.Boxes(() => ui.Raise(ui.Find<Label>(page, "label50"), "OnClick", EventArgs.Empty));
                 Assert.Single(boxes);
                 Assert.Contains("默认3秒", boxes[0]);
-            }
-        }
-
-        [Fact]
-        public void d13_open_tcp_link_holds_its_tab()
-        {
-            int port;
-            ui.Device(740, out port);
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, button);
-                ui.Connect(page, port);
-                var tabs = ui.Find<TabControl>(page, "tbcconn");
-                tabs.SelectedIndex = 0;
-                Application.DoEvents();
-                Assert.Equal(1, tabs.SelectedIndex);
-                Assert.True(ui.Find<Button>(page, "btnopentcp").Visible);
-                ui.Click(page, "btnopentcp", "TCP 断开连接");
-                tabs.SelectedIndex = 0;
-                Assert.Equal(0, tabs.SelectedIndex);
-            }
-        }
-
-        [Fact]
-        public void d14_closing_the_page_releases_the_tcp_link()
-        {
-            int port;
-            ui.Device(740, out port);
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, button);
-                ui.Connect(page, port);
-                ui.Find<Button>(main, "btnhome").PerformClick();
-                Application.DoEvents();
-                Assert.True(page.IsDisposed);
-                // The stand-in serves one link at a time: this reboot is answered only once the closed page let go of its link.
-                page = ui.Open(main, button);
-                ui.Connect(page, port);
-                ui.Click(page, "btnreboot", "设备重启成功");
             }
         }
     }

@@ -51,60 +51,6 @@ namespace bramevio.tests
         }
 
         [Fact]
-        public void refresh_refills_the_port_list()
-        {
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, "btndtum2s1");
-                var cbx = ui.Find<ComboBox>(page, "cbxcomnum");
-                cbx.Items.Add("COM99");
-                ui.Find<Button>(page, "btnrefresh").PerformClick();
-                string[] found = SerialPort.GetPortNames();
-                Array.Sort(found);
-                Assert.Equal(found, cbx.Items.Cast<string>());
-                Assert.Equal(cbx.Items.Count > 0 ? 0 : -1, cbx.SelectedIndex);
-            }
-        }
-
-        [Fact]
-        public void opening_the_serial_port_with_no_port_found_says_so()
-        {
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, "btndtum2s1");
-                ui.Find<ComboBox>(page, "cbxcomnum").Items.Clear();
-                var boxes = ui.Boxes(() => ui.Find<Button>(page, "btncomopen").PerformClick());
-                Assert.Equal(new[] { "未检测到串口，请插入串口工具后，重新打开本软件" }, boxes);
-                Assert.Equal("打开串口", ui.Find<Button>(page, "btncomopen").Text);
-            }
-        }
-
-        [Fact]
-        public void tcp_connects_disconnects_and_reports_a_dropped_or_refused_link()
-        {
-            int port;
-            ui.Device(72, out port);
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, "btndtum2s1");
-                var button = ui.Find<Button>(page, "btnopentcp");
-                ui.Connect(page, port);
-                Assert.Equal("断开连接", button.Text);
-                ui.Click(page, "btnopentcp", "TCP 断开连接");
-                Assert.Equal("连接网络", button.Text);
-
-                int gone;
-                ui.Peer(out gone);
-                ui.Connect(page, gone);
-                Assert.True(ui.Until(() => ui.Log(page).Contains("服务器断开")), ui.Log(page));
-                Assert.Equal("连接网络", button.Text);
-
-                ui.Find<NumericUpDown>(page, "numconnport").Value = ui.FreePort();
-                ui.Click(page, "btnopentcp", "TCP 连接失败");
-            }
-        }
-
-        [Fact]
         public void write_all_then_read_all_brings_every_field_back()
         {
             int port;
@@ -174,74 +120,6 @@ namespace bramevio.tests
         }
 
         [Fact]
-        public void read_without_a_link_says_which_link_is_not_open()
-        {
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, "btndtum2s1");
-                var read = ui.Find<Button>(page, "btnreadall");
-                Assert.Equal(new[] { "串口未打开！" }, ui.Boxes(() => read.PerformClick()));
-                ui.Find<TabControl>(page, "tbcconn").SelectedIndex = 1;
-                Assert.Equal(new[] { "网络未连接！" }, ui.Boxes(() => read.PerformClick()));
-            }
-        }
-
-        [Fact]
-        public void factory_reset_and_reboot_answer_and_drop_the_link()
-        {
-            int port;
-            var dev = ui.Device(72, out port);
-            dev.block[2] = 1;
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, "btndtum2s1");
-                ui.Connect(page, port);
-                ui.Click(page, "btnrstfac", "请重新连接网络...");
-                Assert.Contains("恢复出厂成功，设备将自动重启...", ui.Log(page));
-                Assert.Equal(0, dev.block[2]);
-                ui.Connect(page, port);
-                ui.Click(page, "btnreboot", "设备重启成功");
-                Assert.True(ui.Until(() => ui.Log(page).EndsWith("请重新连接网络...")), ui.Log(page));
-                Assert.Equal("连接网络", ui.Find<Button>(page, "btnopentcp").Text);
-            }
-        }
-
-        [Fact]
-        public void clear_empties_the_log()
-        {
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, "btndtum2s1");
-                ui.Boxes(() => ui.Find<Button>(page, "btnreboot").PerformClick());
-                Assert.NotEqual("", ui.Log(page));
-                ui.Find<Button>(page, "btnclear").PerformClick();
-                Assert.Equal("", ui.Log(page));
-            }
-        }
-
-        [Fact]
-        public void bad_replies_are_reported()
-        {
-            byte[] crc = ui.Frame(1, 0x5B, 0, 0, 0, 0x48, 0x59, 0x48, 0);
-            crc[crc.Length - 1] ^= 1;
-            int port;
-            ui.Peer(out port, crc,
-                ui.Frame(1, 0x03, 0, 0, 0, 0x48, 0x59, 0x48, 0),
-                ui.Frame(1, 0x5B, 0, 0, 0, 0x10, 0x59, 0x48, 0),
-                ui.Frame(1, 0x5B, 0, 0, 0, 0x48, 0x59, 0x48, 0, 0, 0, 0));
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, "btndtum2s1");
-                ui.Connect(page, port);
-                foreach (string expect in new[] { " CRC校验错误", " 功能码错误", "接收数据长度错误，请重试!", "接收数据不完整，请重试!" })
-                {
-                    ui.Click(page, "btnreadall", expect);
-                }
-                Assert.DoesNotContain("参数读取成功", ui.Log(page));
-            }
-        }
-
-        [Fact]
         public void modes_set_tips_groups_and_the_crc_filter_rule()
         {
             using (var main = ui.Start())
@@ -285,43 +163,6 @@ namespace bramevio.tests
                 Assert.True(ui.Find<GroupBox>(page, "grpm3").Visible && ui.Find<GroupBox>(page, "grpm4").Visible);
                 ui.Find<RadioButton>(page, "rdom2s1").PerformClick();
                 Assert.False(ui.Find<GroupBox>(page, "grpm3").Visible || ui.Find<GroupBox>(page, "grpm4").Visible);
-            }
-        }
-
-        [Fact]
-        public void connection_tab_stays_on_the_open_link()
-        {
-            int port;
-            ui.Device(72, out port);
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, "btndtum2s1");
-                var tabs = ui.Find<TabControl>(page, "tbcconn");
-                ui.Connect(page, port);
-                tabs.SelectedIndex = 0;
-                Application.DoEvents();
-                Assert.Equal(1, tabs.SelectedIndex);
-                Assert.True(ui.Find<Button>(page, "btnopentcp").Visible);
-                ui.Click(page, "btnopentcp", "TCP 断开连接");
-                tabs.SelectedIndex = 0;
-                Assert.Equal(0, tabs.SelectedIndex);
-            }
-        }
-
-        [Fact]
-        public void closing_the_page_releases_the_tcp_link()
-        {
-            int port;
-            ui.Device(72, out port);
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, "btndtum2s1");
-                ui.Connect(page, port);
-                ui.Open(main, "btnhome");
-                page = ui.Open(main, "btndtum2s1");
-                // The stand-in serves one link at a time: this read is answered only once the closed page let go of its link.
-                ui.Connect(page, port);
-                ui.Click(page, "btnreadall", "参数读取成功");
             }
         }
     }

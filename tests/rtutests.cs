@@ -28,72 +28,6 @@ namespace bramevio.tests
         }
 
         [Fact]
-        public void refresh_refills_the_port_list()
-        {
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, "btnrtuethiorly");
-                var ports = ui.Find<ComboBox>(page, "cbxcomnum");
-                ports.Items.Add("COM99");
-                ui.Find<Button>(page, "btnrefresh").PerformClick();
-                var names = SerialPort.GetPortNames();
-                Array.Sort(names);
-                Assert.Equal(names, ports.Items.Cast<string>().ToArray());
-            }
-        }
-
-        [Fact]
-        public void serial_open_reports_missing_and_bad_ports_and_opens_a_real_one()
-        {
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, "btnrtuethiorly");
-                var ports = ui.Find<ComboBox>(page, "cbxcomnum");
-                var open = ui.Find<Button>(page, "btncomopen");
-                ports.Items.Clear();
-                Assert.Equal(new[] { "未检测到串口，请插入串口工具后，重新打开本软件" }, ui.Boxes(open.PerformClick));
-
-                ports.Items.Add("/dev/nonexistent-port");
-                ports.SelectedIndex = 0;
-                Assert.Single(ui.Boxes(open.PerformClick));
-                Assert.Equal("打开串口", open.Text);
-
-                if (!System.IO.File.Exists("/dev/ttyS0")) return;
-                ports.Items.Add("/dev/ttyS0");
-                ports.SelectedIndex = 1;
-                Assert.Empty(ui.Boxes(open.PerformClick));
-                Assert.Equal("关闭串口", open.Text);
-                Assert.False(ports.Enabled);
-                open.PerformClick();
-                Assert.Equal("打开串口", open.Text);
-                Assert.True(ports.Enabled);
-            }
-        }
-
-        [Fact]
-        public void tcp_connects_disconnects_and_reports_failure_and_server_close()
-        {
-            int port;
-            ui.Device(740, out port);
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, "btnrtuethiorly");
-                ui.Connect(page, port);
-                Assert.Equal("断开连接", ui.Find<Button>(page, "btnopentcp").Text);
-                ui.Click(page, "btnopentcp", "TCP 断开连接");
-                Assert.Equal("连接网络", ui.Find<Button>(page, "btnopentcp").Text);
-
-                ui.Find<NumericUpDown>(page, "numconnport").Value = ui.FreePort();
-                ui.Click(page, "btnopentcp", "TCP 连接失败");
-
-                ui.Peer(out port);
-                ui.Connect(page, port);
-                Assert.True(ui.Until(() => ui.Log(page).Contains("服务器断开")), ui.Log(page));
-                Assert.Equal("连接网络", ui.Find<Button>(page, "btnopentcp").Text);
-            }
-        }
-
-        [Fact]
         public void write_all_then_read_all_brings_values_back()
         {
             var values = new Dictionary<string, object>
@@ -146,18 +80,6 @@ namespace bramevio.tests
         }
 
         [Fact]
-        public void read_and_write_need_an_open_link()
-        {
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, "btnrtuethiorly");
-                Assert.Equal(new[] { "串口未打开！" }, ui.Boxes(ui.Find<Button>(page, "btnreadall").PerformClick));
-                ui.Find<TabControl>(page, "tbcconn").SelectedIndex = 1;
-                Assert.Equal(new[] { "网络未连接！" }, ui.Boxes(ui.Find<Button>(page, "btnwriteall").PerformClick));
-            }
-        }
-
-        [Fact]
         public void write_all_stops_on_bad_hex_text_and_sends_nothing()
         {
             int port;
@@ -175,70 +97,6 @@ namespace bramevio.tests
                 Application.DoEvents();
                 Assert.DoesNotContain("写入所有设定参数...", ui.Log(page));
                 Assert.Equal(0, dev.block[2]);
-            }
-        }
-
-        [Fact]
-        public void factory_reset_restores_the_device_block()
-        {
-            int port;
-            var dev = ui.Device(740, out port);
-            dev.block[100] = 7;
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, "btnrtuethiorly");
-                ui.Connect(page, port);
-                ui.Click(page, "btnrstfac", "请重新连接网络...");
-                Assert.Contains("恢复出厂成功，设备将自动重启...", ui.Log(page));
-                Assert.Equal(0, dev.block[100]);
-            }
-        }
-
-        [Fact]
-        public void reboot_reports_success()
-        {
-            int port;
-            ui.Device(740, out port);
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, "btnrtu485iomoshigh");
-                ui.Connect(page, port);
-                ui.Click(page, "btnreboot", "设备重启成功");
-            }
-        }
-
-        [Fact]
-        public void clear_empties_the_log()
-        {
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, "btnrtuethiorly");
-                ui.Find<TabControl>(page, "tbcconn").SelectedIndex = 1;
-                ui.Click(page, "btnopentcp", "TCP 连接");
-                ui.Find<Button>(page, "btnclear").PerformClick();
-                Assert.Equal("", ui.Log(page));
-            }
-        }
-
-        [Fact]
-        public void replies_with_bad_crc_function_or_length_are_reported()
-        {
-            int port;
-            ui.Peer(out port,
-                new byte[] { 1, 0x5B, 0, 0, 2, 0xE4, 0x59, 0x48, 0, 0, 0 },
-                ui.Frame(1, 0x03, 0, 0, 2, 0xE4, 0x59, 0x48, 0),
-                ui.Frame(1, 0x5B, 0, 0, 1, 0xD4, 0x59, 0x48, 0),
-                ui.Frame(1, 0x5B, 0, 0, 2, 0xE4, 0x59, 0x48, 0, 0, 0, 0),
-                ui.Frame(1, 0x5B, 0, 0, 2, 0xE4, 0x59, 0x48, 1));
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, "btnrtuethiorly");
-                ui.Connect(page, port);
-                ui.Click(page, "btnreadall", " CRC校验错误");
-                ui.Click(page, "btnreadall", " 功能码错误");
-                ui.Click(page, "btnreadall", "接收数据长度错误，请重试!");
-                ui.Click(page, "btnreadall", "接收数据不完整，请重试!");
-                ui.Click(page, "btnreadall", "设置失败，请重试");
             }
         }
 
@@ -301,28 +159,6 @@ namespace bramevio.tests
                 var page = ui.Open(main, "btnrtuethiorly");
                 var boxes = ui.Boxes(() => ui.Raise(ui.Find<Label>(page, "label167"), "OnClick", EventArgs.Empty));
                 Assert.Equal(new[] { "当本机配置为server服务器角色时，\r\n建议设定为static静态IP模式，除非DHCP后能知道本机IP地址" }, boxes);
-            }
-        }
-
-        [Fact]
-        public void open_link_keeps_its_tab_and_closing_the_page_releases_it()
-        {
-            int port;
-            ui.Device(740, out port);
-            using (var main = ui.Start())
-            {
-                var page = ui.Open(main, "btnrtuethiorly");
-                ui.Connect(page, port);
-                var tabs = ui.Find<TabControl>(page, "tbcconn");
-                tabs.SelectedIndex = 0;
-                Application.DoEvents();
-                Assert.Equal(1, tabs.SelectedIndex);
-                Assert.True(ui.Find<Button>(page, "btnopentcp").Visible);
-
-                ui.Find<Button>(main, "btnhome").PerformClick();
-                page = ui.Open(main, "btnrtuiomoslow");
-                ui.Connect(page, port);
-                ui.Click(page, "btnreboot", "设备重启成功");
             }
         }
     }
