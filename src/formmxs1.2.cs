@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Net.Sockets;
 using System.Windows.Forms;
 
-
 namespace bramevio
 {
     public partial class formmxs1:Form

@@ -39,16 +39,20 @@ namespace bramevio.tests
             port = ((IPEndPoint)listener.LocalEndpoint).Port;
             new Thread(() =>
             {
-                using (var client = listener.AcceptTcpClient())
+                try
                 {
-                    var stream = client.GetStream();
-                    var buf = new byte[2048];
-                    foreach (var reply in replies)
+                    using (var client = listener.AcceptTcpClient())
                     {
-                        if (stream.Read(buf, 0, buf.Length) <= 0) break;
-                        stream.Write(reply, 0, reply.Length);
+                        var stream = client.GetStream();
+                        var buf = new byte[2048];
+                        foreach (var reply in replies)
+                        {
+                            if (stream.Read(buf, 0, buf.Length) <= 0) break;
+                            stream.Write(reply, 0, reply.Length);
+                        }
                     }
                 }
+                catch (IOException) { }
                 listener.Stop();
             }) { IsBackground = true }.Start();
         }
@@ -159,7 +163,7 @@ namespace bramevio.tests
             {
                 if (watch.ElapsedMilliseconds > ms) return false;
                 Application.DoEvents();
-                System.Threading.Thread.Sleep(5);
+                Thread.Sleep(5);
             }
             return true;
         }
