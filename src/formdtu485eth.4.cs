@@ -148,15 +148,16 @@ namespace bramevio
                     }));
                     tcpclient.Close();
                 }
+                // Another BeginRead is queued only while the client reports Connected, so reading
+                // stops once the socket is closed or the remote side disconnects; a close that
+                // comes just after the check makes BeginRead throw, and the catch takes it.
+                if (tcpclient.Connected == true)
+                {
+                    tcpclient.GetStream().BeginRead(tcprbuf, 0, tcprbuf.Length, new AsyncCallback(tcpReadCallback), new object[] { tcpclient, tcprbuf });
+                }
             }
             catch (Exception)
             {
-            }
-            // Another BeginRead is queued only while the client reports Connected, so reading
-            // stops once the socket is closed or the remote side disconnects.
-            if (tcpclient.Connected == true)
-            {
-                tcpclient.GetStream().BeginRead(tcprbuf, 0, tcprbuf.Length, new AsyncCallback(tcpReadCallback), new object[] { tcpclient, tcprbuf });
             }
         }
         /// <summary>

@@ -419,18 +419,19 @@ namespace bramevio
 
                     tcpclient.Close();
                 }
+
+                // The loop continues only while the client is still connected. After a close this
+                // check stops any further reads; a close just after the check makes BeginRead
+                // throw, and the catch takes it.
+                if (tcpclient.Connected)
+                {//持续异步接收
+                    tcpclient.GetStream().BeginRead(tcprbuf, 0, tcprbuf.Length,
+                        new AsyncCallback(tcpReadCallback), new object[] { tcpclient, tcprbuf });
+                }
             }
             catch (Exception se)
             {
             
-            }
-
-            // The loop continues only while the client is still connected. After a close this
-            // check stops any further reads.
-            if (tcpclient.Connected)
-            {//持续异步接收
-                tcpclient.GetStream().BeginRead(tcprbuf, 0, tcprbuf.Length,
-                    new AsyncCallback(tcpReadCallback), new object[] { tcpclient, tcprbuf });
             }
 
         }

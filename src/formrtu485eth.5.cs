@@ -183,13 +183,14 @@ namespace bramevio
                     }));
                     tcpclient.Close();//关闭客户端对象
                 }
+                // Re-arming the read here keeps exactly one receive pending per connection. Once the
+                // client is closed, Connected is false and the loop stops; a close just after the
+                // check makes BeginRead throw, and the catch takes it.
+                if (tcpclient.Connected) {//判断客户端是否处于连接状态
+                    tcpclient.GetStream().BeginRead(tcprbuf, 0, tcprbuf.Length, new AsyncCallback(tcpReadCallback), (new object[] { tcpclient, tcprbuf }));
+                }
             } catch (Exception) {
 
-            }
-            // Re-arming the read here keeps exactly one receive pending per connection. Once the
-            // client is closed, Connected is false and the loop stops.
-            if (tcpclient.Connected) {//判断客户端是否处于连接状态
-                tcpclient.GetStream().BeginRead(tcprbuf, 0, tcprbuf.Length, new AsyncCallback(tcpReadCallback), (new object[] { tcpclient, tcprbuf }));
             }
         }
 

@@ -97,6 +97,11 @@ namespace bramevio.tests
             using (var main = ui.Start())
             {
                 var page = ui.Open(main, button);
+                Assert.Empty(ui.Boxes(() =>
+                {
+                    ui.Connect(page, port);
+                    ui.Click(page, "btnreadall", "参数读取成功");
+                }));
                 foreach (var f in fields)
                 {
                     string name = (string)f[0];
@@ -107,7 +112,6 @@ namespace bramevio.tests
                     else if (c is RadioButton) ((RadioButton)c).Checked = (bool)f[1];
                     else c.Text = (string)f[1];
                 }
-                Assert.Empty(ui.Boxes(() => ui.Connect(page, port)));
                 ui.Click(page, "btnwriteall", "请重新连接网络...");
                 Assert.Contains("设置成功，设备将自动重启...", ui.Log(page));
                 Assert.Equal(new byte[] { 0x59, 0x48, 3, 0, 2, 2 }, dev.block.Take(6).ToArray());
@@ -149,7 +153,7 @@ namespace bramevio.tests
                 Assert.Equal(new[] { "请输入16进制数据" }, ui.Boxes(() => ui.Find<Button>(page, "btnwriteall").PerformClick()));
                 ui.Until(() => false, 200);
                 Assert.DoesNotContain("写入所有设定参数", ui.Log(page));
-                Assert.True(dev.block.Skip(2).All(b => b == 0));
+                Assert.Equal(new devicesim.device(740).block, dev.block);
             }
         }
 

@@ -114,7 +114,7 @@ namespace bramevio.tests
                 ui.Connect(page, port);
                 ui.Click(page, "btnrstfac", "请重新连接网络...");
                 Assert.Contains("恢复出厂成功，设备将自动重启...", ui.Log(page));
-                Assert.Equal(0, dev.block[2]);
+                Assert.Equal(new devicesim.device(size).block, dev.block);
                 Assert.Equal("连接网络", ui.Find<Button>(page, "btnopentcp").Text);
             }
         }

@@ -50,6 +50,8 @@ namespace bramevio.tests
             using (var main = ui.Start())
             {
                 var page = ui.Open(main, "btnrtuiorlylow");
+                ui.Connect(page, port);
+                ui.Click(page, "btnreadall", "参数读取成功");
                 foreach (var v in values)
                 {
                     var c = page.Controls.Find(v.Key, true).Single();
@@ -58,7 +60,6 @@ namespace bramevio.tests
                     else if (c is RadioButton) ((RadioButton)c).Checked = true;
                     else c.Text = (string)v.Value;
                 }
-                ui.Connect(page, port);
                 ui.Click(page, "btnwriteall", "请重新连接网络...");
                 Assert.Contains("设置成功，设备将自动重启...", ui.Log(page));
                 Assert.Equal(0x59, dev.block[0]);
@@ -96,7 +97,7 @@ namespace bramevio.tests
                 Assert.Empty(ui.Boxes(ui.Find<Button>(page, "btnwriteall").PerformClick));
                 Application.DoEvents();
                 Assert.DoesNotContain("写入所有设定参数...", ui.Log(page));
-                Assert.Equal(0, dev.block[2]);
+                Assert.Equal(new devicesim.device(740).block, dev.block);
             }
         }
 

@@ -22,6 +22,11 @@ namespace devicesim
             Array.Clear(block, 0, block.Length);
             block[0] = 0x59;
             block[1] = 0x48;
+            // The 740-byte block's factory values are ones the DTU and RTU pages can read back: baud
+            // index 8 (115200) and a 10 ms frame gap, the pages' own defaults.
+            if (block.Length != 740) return;
+            block[2] = 8;
+            block[7] = 10;
         }
 
         public static ushort Crc(byte[] buf, int len)
