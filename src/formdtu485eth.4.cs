@@ -121,9 +121,18 @@ namespace bramevio
             tcprbuf = (byte[])objs[1];
             try
             {
-                int bytesRead = tcpclient.GetStream().EndRead(ar);
-                // Zero bytes means the remote side closed the connection; a positive count is data
-                // to process.
+                int bytesRead = 0;
+                try
+                {
+                    bytesRead = tcpclient.GetStream().EndRead(ar);
+                }
+                catch (System.IO.IOException)
+                {
+                    // A reset or broken link leaves bytesRead at zero. A close by the page itself
+                    // throws ObjectDisposedException, which the outer catch takes.
+                }
+                // Zero bytes means the remote side closed or reset the connection; a positive
+                // count is data to process.
                 if (bytesRead > 0)
                 {
                     // The callback runs on a thread-pool thread, so data handling and UI updates
@@ -169,8 +178,8 @@ namespace bramevio
             tcpclient = (TcpClient)ar.AsyncState;
             try
             {
-                // EndConnect throws if the connection could not be made; the catch then reports
-                // the failure and leaves istcpConnected false.
+                // EndConnect throws if the connection could not be made; the catch then closes the
+                // client, reports the failure and leaves istcpConnected false.
                 tcpclient.EndConnect(ar);
                 istcpConnected = true;
                 this.Invoke(new MethodInvoker(delegate ()
@@ -189,6 +198,7 @@ namespace bramevio
             }
             catch (Exception)
             {
+                tcpclient.Close();
                 this.Invoke(new MethodInvoker(delegate ()
                 {
                     pubdata.DebugInfo(rtxtinfo, Color.Red, "TCP 连接失败");

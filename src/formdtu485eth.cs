@@ -548,20 +548,27 @@ namespace bramevio
                     // method returns without touching the form.
                     int ar = comm.BytesToRead;
                     if (ar == 0) { return; }
-                // A new buffer is made for each event, so the closure passed to Invoke below holds
+                // A new buffer is made for each event, so the closure passed to BeginInvoke below holds
                 // its own bytes and does not share them with a later call.
                 byte[] rbuf = new byte[ar];
                           
                    comm.Read(rbuf, 0, rbuf.Length);  //读取串口中的数据
 
                     // DataReceived fires on a worker thread, so parsing and any control updates
-                    // are marshalled to the UI thread. Invoke blocks until that delegate finishes,
-                    // so the next event cannot start reading first.
-                    this.Invoke((EventHandler)(delegate {
-                        uart_rxprocess(rbuf, rbuf.Length);
-                        // Anything that arrived after the read above is thrown away here, so bytes
-                        // landing during parsing are lost and are not delivered in a later event.
-                        comm.DiscardInBuffer();
+                    // are marshalled to the UI thread. BeginInvoke does not wait for it, so a
+                    // comm.Close() running there meanwhile cannot deadlock with this thread; an
+                    // error in the delegate is dropped there, as the catch below drops its own.
+                    this.BeginInvoke((EventHandler)(delegate {
+                        try
+                        {
+                            uart_rxprocess(rbuf, rbuf.Length);
+                            // Anything that arrived after the read above is thrown away here, so bytes
+                            // landing during parsing are lost and are not delivered in a later event.
+                            comm.DiscardInBuffer();
+                        }
+                        catch (Exception)
+                        {
+                        }
                     }));
            
                 }

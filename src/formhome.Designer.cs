@@ -57,7 +57,7 @@ namespace bramevio
             this.homepanel.Controls.Add(this.btnrtu485iorlyhigh, 2, 0);
             this.homepanel.Controls.Add(this.btnrtuiomoslow, 1, 0);
             this.homepanel.Controls.Add(this.btnrtuiorlylow, 0, 0);
-            this.homepanel.Controls.Add(this.btndtum4s1, 0, 2);
+            this.homepanel.Controls.Add(this.btndtum4s1, 2, 2);
             this.homepanel.Controls.Add(this.btndtum2s1, 2, 1);
             this.homepanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.homepanel.Location = new System.Drawing.Point(0, 0);

@@ -38,14 +38,14 @@ namespace bramevio
                 txtaddrmaskmst.Focus();
                 return;
             }
-            else if(pubdata.IsHexNum(txtaddrmaskmst.Text) == false)//是否是16进制数据
+            else if(pubdata.IsHexNum(txtaddrmaskmst.Text) == false || txtaddrmaskmst.Text.Length > 2)//是否是16进制数据
             {
                 MessageBox.Show("请输入16进制地址掩码", "错误提示");
                 txtaddrmaskmst.Focus();
                 return;
             }
-            // Convert.ToByte throws OverflowException on hex longer than two digits, for example
-            // "1FF", because IsHexNum only checks the characters.
+            // IsHexNum only checks the characters, so hex longer than two digits, for example
+            // "1FF", is refused above: it does not fit in the one mask byte.
             ustr[len++] = Convert.ToByte(txtaddrmaskmst.Text, 16);
 
 
@@ -57,7 +57,7 @@ namespace bramevio
                 txtaddrmaskslv.Focus();
                 return;
             }
-            else if(pubdata.IsHexNum(txtaddrmaskslv.Text) == false)//是否是16进制数据
+            else if(pubdata.IsHexNum(txtaddrmaskslv.Text) == false || txtaddrmaskslv.Text.Length > 2)//是否是16进制数据
             {
                 MessageBox.Show("请输入16进制地址掩码", "错误提示");
                 txtaddrmaskslv.Focus();
@@ -218,6 +218,7 @@ namespace bramevio
             }
             catch (Exception se)
             {
+                tcpclient.Close();
                 Invoke(new MethodInvoker(() =>
                         {//在主线程中更新界面
                             pubdata.DebugInfo(rtxtinfo,Color.Red,"TCP 连接失败");
@@ -393,9 +394,17 @@ namespace bramevio
             tcprbuf = (byte[])param[1];
             try
             {
-                // EndRead returning 0 means the peer closed the connection, which leads to the
-                // else branch.
-                int bytesRead = tcpclient.GetStream().EndRead(ar);
+                // EndRead returning 0 means the peer closed the connection, and a reset or broken
+                // link leaves bytesRead at 0 too; both lead to the else branch. A close by the page
+                // itself throws ObjectDisposedException, which the outer catch takes.
+                int bytesRead = 0;
+                try
+                {
+                    bytesRead = tcpclient.GetStream().EndRead(ar);
+                }
+                catch (System.IO.IOException)
+                {
+                }
                 if (bytesRead > 0)
                 {//成功读取了字符
                     Invoke(new MethodInvoker(() =>

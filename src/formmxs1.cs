@@ -568,13 +568,19 @@ namespace bramevio
                     rBuffer = new Byte[@sbyte];
                     comm.Read(rBuffer, 0, rBuffer.Length); //读取完整
 
-                    // Invoke moves the parsing onto the UI thread, because uart_rxprocess writes
-                    // to controls. The input buffer is emptied only after parsing, so bytes that
+                    // BeginInvoke moves the parsing onto the UI thread, because uart_rxprocess writes
+                    // to controls; it does not wait, so a comm.Close() running there meanwhile
+                    // cannot deadlock with this thread. An error there is dropped, as the catch
+                    // below does. The input buffer is emptied only after parsing, so bytes that
                     // arrive in the meantime are thrown away.
-                    this.Invoke(new EventHandler((object bw, System.EventArgs s) =>
+                    this.BeginInvoke(new EventHandler((object bw, System.EventArgs s) =>
                     {
-                        uart_rxprocess(rBuffer, rBuffer.Length);
-                        comm.DiscardInBuffer(); //清接收缓存区 
+                        try
+                        {
+                            uart_rxprocess(rBuffer, rBuffer.Length);
+                            comm.DiscardInBuffer(); //清接收缓存区 
+                        }
+                        catch (Exception) { }
                     }));
                 }
             }

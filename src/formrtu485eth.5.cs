@@ -165,9 +165,15 @@ namespace bramevio
             tcpclient = (TcpClient)param[0];
             tcprbuf = (byte[])param[1];
             try {
-                // EndRead returns 0 only when the remote side has closed the connection, so the
-                // else branch treats it as a disconnect rather than an empty read.
-                int bytesRead = tcpclient.GetStream().EndRead(ar);//读取数据
+                // EndRead returns 0 only when the remote side has closed the connection, and a
+                // reset or broken link leaves bytesRead at 0 too, so the else branch treats both as
+                // a disconnect. A close by the page itself throws ObjectDisposedException, which
+                // the outer catch takes.
+                int bytesRead = 0;
+                try {
+                    bytesRead = tcpclient.GetStream().EndRead(ar);//读取数据
+                } catch (System.IO.IOException) {
+                }
                 if (bytesRead > 0) {
                     //处理数据
                     this.Invoke((MethodInvoker)(() => {
@@ -199,7 +205,7 @@ namespace bramevio
             tcpclient = (TcpClient)ar.AsyncState;
             try {
                 // EndConnect throws if the connection failed, which skips the state change and the
-                // first read.
+                // first read; the catch then closes the client.
                 tcpclient.EndConnect(ar);
                 istcpConnected = true;
                 this.Invoke((MethodInvoker)(() => {
@@ -213,6 +219,7 @@ namespace bramevio
                     tcpclient.GetStream().BeginRead(tcprbuf, 0, tcprbuf.Length, new AsyncCallback(tcpReadCallback), (new object[] { tcpclient, tcprbuf }));
                 }
             } catch (Exception) {
+                tcpclient.Close();
                 this.Invoke((MethodInvoker)(() => {
                     pubdata.DebugInfo(rtxtinfo, Color.Red, "TCP 连接失败");
                 }));

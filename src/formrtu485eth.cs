@@ -488,13 +488,20 @@ namespace bramevio
                     byte[] RxBuf = new byte[n];
                     comm.Read(RxBuf, 0, RxBuf.Length);
                     // DataReceived is raised on a worker thread. Controls may only be touched on
-                    // the UI thread, so processing is marshalled there with a blocking Invoke.
-                    this.Invoke((EventHandler)(delegate
+                    // the UI thread, so processing is marshalled there with BeginInvoke, which does
+                    // not wait: a comm.Close() running there meanwhile cannot deadlock with this
+                    // thread. An error in the delegate is dropped there, as the catch below does.
+                    this.BeginInvoke((EventHandler)(delegate
                     {
-                        uart_rxprocess(RxBuf, RxBuf.Length);
-                        // Drops whatever came in after the snapshot and during processing, so the
-                        // next event starts from an empty buffer.
-                        comm.DiscardInBuffer();
+                        try
+                        {
+                            uart_rxprocess(RxBuf, RxBuf.Length);
+                            // Drops whatever came in after the snapshot and during processing, so the
+                            // next event starts from an empty buffer.
+                            comm.DiscardInBuffer();
+                        }
+                        catch (Exception)
+                        { }
                     }));//委托
                 }
             }

@@ -106,7 +106,7 @@ namespace bramevio.tests
                 ui.Find<ComboBox>(page, "cbxmaskmode").SelectedIndex = 1;
                 var mst = ui.Find<TextBox>(page, "txtaddrmaskmst");
                 var slv = ui.Find<TextBox>(page, "txtaddrmaskslv");
-                foreach (var masks in new[] { new[] { "G1", "FF" }, new[] { "FF", "" } })
+                foreach (var masks in new[] { new[] { "G1", "FF" }, new[] { "FF", "" }, new[] { "1FF", "FF" }, new[] { "FF", "100" } })
                 {
                     mst.Text = masks[0];
                     slv.Text = masks[1];

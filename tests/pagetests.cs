@@ -69,9 +69,10 @@ namespace bramevio.tests
         [Theory, MemberData(nameof(pages))]
         public void tcp_connects_disconnects_and_reports_failure_and_server_close(string button, int size)
         {
-            int port, gone;
+            int port, gone, reset;
             ui.Device(size, out port);
             ui.Peer(out gone);
+            ui.Peer(out reset, (byte[])null);
             using (var main = ui.Start())
             {
                 var page = ui.Open(main, button);
@@ -86,6 +87,11 @@ namespace bramevio.tests
 
                 ui.Connect(page, gone);
                 Assert.True(ui.Until(() => ui.Log(page).Contains("服务器断开")), ui.Log(page));
+                Assert.Equal("连接网络", connect.Text);
+
+                ui.Find<Button>(page, "btnclear").PerformClick();
+                ui.Connect(page, reset);
+                ui.Click(page, "btnreboot", "服务器断开");
                 Assert.Equal("连接网络", connect.Text);
             }
         }

@@ -31,7 +31,7 @@ namespace bramevio.tests
             return dev;
         }
 
-        /// <summary>A peer on 127.0.0.1 for one link: it answers each frame it reads with the next of replies, and closes the link when they run out.</summary>
+        /// <summary>A peer on 127.0.0.1 for one link: it answers each frame it reads with the next of replies, and closes the link when they run out; a null reply resets the link.</summary>
         public static void Peer(out int port, params byte[][] replies)
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
@@ -48,6 +48,12 @@ namespace bramevio.tests
                         foreach (var reply in replies)
                         {
                             if (stream.Read(buf, 0, buf.Length) <= 0) break;
+                            if (reply == null)
+                            {
+                                client.Client.LingerState = new LingerOption(true, 0);
+                                client.Client.Close();
+                                break;
+                            }
                             stream.Write(reply, 0, reply.Length);
                         }
                     }
