@@ -166,27 +166,27 @@ namespace bramevio
 		/// </summary>
 		private void btnreadall_Click(object sender, EventArgs e)
 		{
-			// Only the first ar bytes count as payload. The buffer is larger than needed, so the
+			// Only the first len bytes count as payload. The buffer is larger than needed, so the
 			// trailing zero bytes are never sent as data.
-			byte[] s = new byte[10];
-			ushort ar = 0;
-			// ar is both the write index and the final payload length. After the two writes below,
+			byte[] data3 = new byte[10];
+			ushort len = 0;
+			// len is both the write index and the final payload length. After the two writes below,
 			// it is 2.
-			ar = 0;
+			len = 0;
 			// These two bytes are the whole request payload. Their order matters because they are
 			// passed in the order they are written.
-			s[ar++] = 89;
-			s[ar++] = 72;
+			data3[len++] = 89;
+			data3[len++] = 72;
 			// Log the request before sending it, so the line appears in rtxtinfo even if sending
 			// fails or the device never answers.
 			pubdata.DebugInfo(this.rtxtinfo, Color.Blue, "读取所有设定参数...", null, 0, true);
 			// Function code 91 is 0x5B, which matches the _5BH builder. Register address 0 and the
-			// length ar go to the builder as they are. The slave address comes from numslvaddr and
+			// length len go to the builder as they are. The slave address comes from numslvaddr and
 			// is cast to byte, so the control must stay within 0-255.
-			byte[] by = ModbusRTU.uart_tx_WriteMultiReg_5BH((byte)this.numslvaddr.Value, 91, 0, ar, s);
+			byte[] tx9 = ModbusRTU.uart_tx_WriteMultiReg_5BH((byte)this.numslvaddr.Value, 91, 0, len, data3);
 			// This only sends the request. Nothing here waits for the reply, so the device's
 			// settings arrive and are handled elsewhere.
-			this.senddata(by);
+			this.senddata(tx9);
 		}
 	}
 }

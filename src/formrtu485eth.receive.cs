@@ -1,10 +1,8 @@
 using System;
-using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO.Ports;
 using System.Net.Sockets;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace bramevio
@@ -18,68 +16,59 @@ namespace bramevio
         /// </summary>
         private void uart_rxprocess(byte[] rbuf, int lenth)
         {
-            byte b = 0;
-            bool flag = lenth < 8;
-            if (!flag)
+            byte fun = 0;
+            ushort reg;
+            if (lenth >= 8)
             {
                 // The CRC covers every byte except the final two.
-                ushort num = ModbusRTU.Calc_Modbus_CRC16(rbuf, lenth - 2);
+                ushort calc_crc = ModbusRTU.Calc_Modbus_CRC16(rbuf, lenth - 2);
                 // The received CRC sits low byte first, so closing bytes 0x34 0x12 give 0x1234.
                 // Every other multi-byte field in these frames is high byte first.
-                ushort num2 = (ushort)((int)rbuf[lenth - 1] << 8 | (int)rbuf[lenth - 2]);
-                bool flag3 = num != num2;
-                if (flag3)
+                ushort dev_crc = (ushort)(rbuf[lenth - 1] << 8 | rbuf[lenth - 2]);
+                if (calc_crc != dev_crc)
                 {
                     pubdata.DebugInfo(this.rtxtinfo, Color.Red, " CRC校验错误", null, 0, false);
                 }
                 else
                 {
-                    b = rbuf[1];
+                    fun = rbuf[1];
                     // Only the low 7 bits are compared with pubdata.nowcmd, so a reply carrying
                     // 0xDA for command 90 (0x5A) passes this check. Dispatch below uses the
-                    // unmasked b, so such a reply matches neither 90 nor 91 and logs nothing.
-                    bool flag4 = (int)(b & 127) != (int)pubdata.nowcmd;
-                    if (flag4)
+                    // unmasked fun, so such a reply matches neither 90 nor 91 and logs nothing.
+                    if ((fun & 127) != pubdata.nowcmd)
                     {
                         pubdata.DebugInfo(this.rtxtinfo, Color.Red, " 功能码错误", null, 0, false);
                     }
                     else
                     {
-                        byte b2 = b;
-                        byte b3 = b2;
                         // Code 90 carries the factory-reset and reboot results; code 91 carries
                         // parameter-set results and full parameter reads.
-                        if (b3 != 90)
+                        if (fun != 90)
                         {
-                            if (b3 == 91)
+                            if (fun == 91)
                             {
                                 // Bytes 6 and 7 must hold 22856, read high byte first; any other
                                 // value ends processing without a log line.
-                                num2 = (ushort)((int)rbuf[6] << 8 | (int)rbuf[7]);
-                                bool flag29 = num2 == 22856;
-                                if (flag29)
+                                reg = (ushort)(rbuf[6] << 8 | rbuf[7]);
+                                if (reg == 22856)
                                 {
-                                    num2 = (ushort)((int)rbuf[4] << 8 | (int)rbuf[5]);
+                                    reg = (ushort)(rbuf[4] << 8 | rbuf[5]);
                                     // Bytes 4 and 5 must equal 740 for both 91 reply shapes; any
                                     // other value is reported as a length error.
-                                    bool flag30 = num2 == 740;
-                                    if (flag30)
+                                    if (reg == 740)
                                     {
                                         // An 11-byte reply is the result of a set: 8 header bytes,
                                         // one status byte at offset 8 where 0 means success, then
                                         // the CRC.
-                                        bool flag31 = lenth == 11;
-                                        if (flag31)
+                                        if (lenth == 11)
                                         {
-                                            bool flag33 = rbuf[8] == 0;
-                                            if (flag33)
+                                            if (rbuf[8] == 0)
                                             {
                                                 // The device restarts after a successful set, so an
                                                 // open TCP link goes through tcpconnect_ctrl and the
                                                 // user is asked to reconnect.
                                                 pubdata.DebugInfo(this.rtxtinfo, Color.DarkGreen, "设置成功，设备将自动重启...", null, 0, true);
-                                                bool istcpConnected = this.istcpConnected;
-                                                if (istcpConnected)
+                                                if (this.istcpConnected)
                                                 {
                                                     this.tcpconnect_ctrl();
                                                     pubdata.DebugInfo(this.rtxtinfo, Color.Blue, "请重新连接网络...", null, 0, true);
@@ -95,51 +84,49 @@ namespace bramevio
                                             // 748 bytes is a full parameter read. Any other length
                                             // that still passed the header checks is reported as
                                             // incomplete.
-                                            bool flag32 = lenth == 748;
-                                            if (flag32)
+                                            if (lenth == 748)
                                             {
                                                 // Fields are read strictly in sequence from offset
                                                 // 8. Adding, removing or reordering any line here
                                                 // shifts every field after it. The last field read
                                                 // ends at offset 473; bytes from 474 up to the CRC
                                                 // are not read.
-                                                int num3 = 8;
+                                                int s = 8;
                                                 // Raw bytes go straight into SelectedIndex and
                                                 // NumericUpDown.Value. A byte outside a combo box's
                                                 // item range, or outside a control's
                                                 // Minimum/Maximum, throws
                                                 // ArgumentOutOfRangeException and leaves the form
                                                 // partly filled.
-                                                this.cbxsetbaudrate.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxsetdatabit.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxsetparity.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxsetstopbit.SelectedIndex = (int)rbuf[num3++];
+                                                this.cbxsetbaudrate.SelectedIndex = rbuf[s++];
+                                                this.cbxsetdatabit.SelectedIndex = rbuf[s++];
+                                                this.cbxsetparity.SelectedIndex = rbuf[s++];
+                                                this.cbxsetstopbit.SelectedIndex = rbuf[s++];
                                                 // Two-byte values are big-endian: bytes 0x01 0xF4
                                                 // give 500.
-                                                this.numstopframe.Value = (decimal)((int)rbuf[num3] << 8 | (int)rbuf[num3 + 1]);
-                                                num3 += 2;
-                                                this.cbxworkmode.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxipmode.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxdnsmode.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxtransmode.SelectedIndex = (int)rbuf[num3++];
+                                                this.numstopframe.Value = rbuf[s] << 8 | rbuf[s + 1];
+                                                s += 2;
+                                                this.cbxworkmode.SelectedIndex = rbuf[s++];
+                                                this.cbxipmode.SelectedIndex = rbuf[s++];
+                                                this.cbxdnsmode.SelectedIndex = rbuf[s++];
+                                                this.cbxtransmode.SelectedIndex = rbuf[s++];
                                                 // Each MAC byte is shown as two uppercase hex
                                                 // digits, so 10 becomes "0A".
-                                                this.txtmymac0.Text = rbuf[num3++].ToString("X2");
-                                                this.txtmymac1.Text = rbuf[num3++].ToString("X2");
-                                                this.txtmymac2.Text = rbuf[num3++].ToString("X2");
-                                                this.txtmymac3.Text = rbuf[num3++].ToString("X2");
-                                                this.txtmymac4.Text = rbuf[num3++].ToString("X2");
-                                                this.txtmymac5.Text = rbuf[num3++].ToString("X2");
-                                                this.nummyport.Value = (decimal)((int)rbuf[num3] << 8 | (int)rbuf[num3 + 1]);
-                                                num3 += 2;
+                                                this.txtmymac0.Text = rbuf[s++].ToString("X2");
+                                                this.txtmymac1.Text = rbuf[s++].ToString("X2");
+                                                this.txtmymac2.Text = rbuf[s++].ToString("X2");
+                                                this.txtmymac3.Text = rbuf[s++].ToString("X2");
+                                                this.txtmymac4.Text = rbuf[s++].ToString("X2");
+                                                this.txtmymac5.Text = rbuf[s++].ToString("X2");
+                                                this.nummyport.Value = rbuf[s] << 8 | rbuf[s + 1];
+                                                s += 2;
                                                 // Six flag bytes alternate per suffix: address kind,
                                                 // then local-port kind, for 0, then 1, then 2. Zero
                                                 // checks the rdoipmode or rdomyportrand button; any
                                                 // non-zero value checks the rdodomainmode or
                                                 // rdomyportfix button. Both buttons of a pair are
                                                 // set explicitly.
-                                                bool flag34 = rbuf[num3++] == 0;
-                                                if (flag34)
+                                                if (rbuf[s++] == 0)
                                                 {
                                                     this.rdoipmode0.Checked = true;
                                                     this.rdodomainmode0.Checked = false;
@@ -149,8 +136,7 @@ namespace bramevio
                                                     this.rdoipmode0.Checked = false;
                                                     this.rdodomainmode0.Checked = true;
                                                 }
-                                                bool flag35 = rbuf[num3++] == 0;
-                                                if (flag35)
+                                                if (rbuf[s++] == 0)
                                                 {
                                                     this.rdomyportrand0.Checked = true;
                                                     this.rdomyportfix0.Checked = false;
@@ -160,8 +146,7 @@ namespace bramevio
                                                     this.rdomyportrand0.Checked = false;
                                                     this.rdomyportfix0.Checked = true;
                                                 }
-                                                bool flag36 = rbuf[num3++] == 0;
-                                                if (flag36)
+                                                if (rbuf[s++] == 0)
                                                 {
                                                     this.rdoipmode1.Checked = true;
                                                     this.rdodomainmode1.Checked = false;
@@ -171,8 +156,7 @@ namespace bramevio
                                                     this.rdoipmode1.Checked = false;
                                                     this.rdodomainmode1.Checked = true;
                                                 }
-                                                bool flag37 = rbuf[num3++] == 0;
-                                                if (flag37)
+                                                if (rbuf[s++] == 0)
                                                 {
                                                     this.rdomyportrand1.Checked = true;
                                                     this.rdomyportfix1.Checked = false;
@@ -182,8 +166,7 @@ namespace bramevio
                                                     this.rdomyportrand1.Checked = false;
                                                     this.rdomyportfix1.Checked = true;
                                                 }
-                                                bool flag38 = rbuf[num3++] == 0;
-                                                if (flag38)
+                                                if (rbuf[s++] == 0)
                                                 {
                                                     this.rdoipmode2.Checked = true;
                                                     this.rdodomainmode2.Checked = false;
@@ -193,8 +176,7 @@ namespace bramevio
                                                     this.rdoipmode2.Checked = false;
                                                     this.rdodomainmode2.Checked = true;
                                                 }
-                                                bool flag39 = rbuf[num3++] == 0;
-                                                if (flag39)
+                                                if (rbuf[s++] == 0)
                                                 {
                                                     this.rdomyportrand2.Checked = true;
                                                     this.rdomyportfix2.Checked = false;
@@ -207,34 +189,34 @@ namespace bramevio
                                                 // One byte per octet, most significant first, four
                                                 // octets per address. Bytes 192 168 1 10 fill
                                                 // nummyip0 to nummyip3 as 192.168.1.10.
-                                                this.nummyip0.Value = rbuf[num3++];
-                                                this.nummyip1.Value = rbuf[num3++];
-                                                this.nummyip2.Value = rbuf[num3++];
-                                                this.nummyip3.Value = rbuf[num3++];
-                                                this.numgw0.Value = rbuf[num3++];
-                                                this.numgw1.Value = rbuf[num3++];
-                                                this.numgw2.Value = rbuf[num3++];
-                                                this.numgw3.Value = rbuf[num3++];
-                                                this.nummask0.Value = rbuf[num3++];
-                                                this.nummask1.Value = rbuf[num3++];
-                                                this.nummask2.Value = rbuf[num3++];
-                                                this.nummask3.Value = rbuf[num3++];
-                                                this.numdns0.Value = rbuf[num3++];
-                                                this.numdns1.Value = rbuf[num3++];
-                                                this.numdns2.Value = rbuf[num3++];
-                                                this.numdns3.Value = rbuf[num3++];
-                                                this.numsetip0_0.Value = rbuf[num3++];
-                                                this.numsetip0_1.Value = rbuf[num3++];
-                                                this.numsetip0_2.Value = rbuf[num3++];
-                                                this.numsetip0_3.Value = rbuf[num3++];
-                                                this.numsetip1_0.Value = rbuf[num3++];
-                                                this.numsetip1_1.Value = rbuf[num3++];
-                                                this.numsetip1_2.Value = rbuf[num3++];
-                                                this.numsetip1_3.Value = rbuf[num3++];
-                                                this.numsetip2_0.Value = rbuf[num3++];
-                                                this.numsetip2_1.Value = rbuf[num3++];
-                                                this.numsetip2_2.Value = rbuf[num3++];
-                                                this.numsetip2_3.Value = rbuf[num3++];
+                                                this.nummyip0.Value = rbuf[s++];
+                                                this.nummyip1.Value = rbuf[s++];
+                                                this.nummyip2.Value = rbuf[s++];
+                                                this.nummyip3.Value = rbuf[s++];
+                                                this.numgw0.Value = rbuf[s++];
+                                                this.numgw1.Value = rbuf[s++];
+                                                this.numgw2.Value = rbuf[s++];
+                                                this.numgw3.Value = rbuf[s++];
+                                                this.nummask0.Value = rbuf[s++];
+                                                this.nummask1.Value = rbuf[s++];
+                                                this.nummask2.Value = rbuf[s++];
+                                                this.nummask3.Value = rbuf[s++];
+                                                this.numdns0.Value = rbuf[s++];
+                                                this.numdns1.Value = rbuf[s++];
+                                                this.numdns2.Value = rbuf[s++];
+                                                this.numdns3.Value = rbuf[s++];
+                                                this.numsetip0_0.Value = rbuf[s++];
+                                                this.numsetip0_1.Value = rbuf[s++];
+                                                this.numsetip0_2.Value = rbuf[s++];
+                                                this.numsetip0_3.Value = rbuf[s++];
+                                                this.numsetip1_0.Value = rbuf[s++];
+                                                this.numsetip1_1.Value = rbuf[s++];
+                                                this.numsetip1_2.Value = rbuf[s++];
+                                                this.numsetip1_3.Value = rbuf[s++];
+                                                this.numsetip2_0.Value = rbuf[s++];
+                                                this.numsetip2_1.Value = rbuf[s++];
+                                                this.numsetip2_2.Value = rbuf[s++];
+                                                this.numsetip2_3.Value = rbuf[s++];
                                                 // Each domain is a fixed 32-byte slot copied byte
                                                 // for byte with no terminator check. Zero padding
                                                 // after the name therefore ends up as characters in
@@ -242,69 +224,69 @@ namespace bramevio
                                                 this.txtsetdomain0.Text = "";
                                                 for (int i = 0; i < 32; i++)
                                                 {
-                                                    this.txtsetdomain0.Text += ((char)rbuf[num3++]).ToString();
+                                                    this.txtsetdomain0.Text += ((char)rbuf[s++]).ToString();
                                                 }
                                                 this.txtsetdomain1.Text = "";
-                                                for (int j = 0; j < 32; j++)
+                                                for (int i = 0; i < 32; i++)
                                                 {
-                                                    this.txtsetdomain1.Text += ((char)rbuf[num3++]).ToString();
+                                                    this.txtsetdomain1.Text += ((char)rbuf[s++]).ToString();
                                                 }
                                                 this.txtsetdomain2.Text = "";
-                                                for (int k = 0; k < 32; k++)
+                                                for (int i = 0; i < 32; i++)
                                                 {
-                                                    this.txtsetdomain2.Text += ((char)rbuf[num3++]).ToString();
+                                                    this.txtsetdomain2.Text += ((char)rbuf[s++]).ToString();
                                                 }
                                                 // Server ports, local ports and heartbeat intervals
                                                 // follow: three big-endian two-byte values each, in
                                                 // suffix order 0, 1, 2.
-                                                this.numsetsvrport0.Value = (decimal)((int)rbuf[num3] << 8 | (int)rbuf[num3 + 1]);
-                                                num3 += 2;
-                                                this.numsetsvrport1.Value = (decimal)((int)rbuf[num3] << 8 | (int)rbuf[num3 + 1]);
-                                                num3 += 2;
-                                                this.numsetsvrport2.Value = (decimal)((int)rbuf[num3] << 8 | (int)rbuf[num3 + 1]);
-                                                num3 += 2;
-                                                this.numsetmyport0.Value = (decimal)((int)rbuf[num3] << 8 | (int)rbuf[num3 + 1]);
-                                                num3 += 2;
-                                                this.numsetmyport1.Value = (decimal)((int)rbuf[num3] << 8 | (int)rbuf[num3 + 1]);
-                                                num3 += 2;
-                                                this.numsetmyport2.Value = (decimal)((int)rbuf[num3] << 8 | (int)rbuf[num3 + 1]);
-                                                num3 += 2;
-                                                this.numhearttime0.Value = (decimal)((int)rbuf[num3] << 8 | (int)rbuf[num3 + 1]);
-                                                num3 += 2;
-                                                this.numhearttime1.Value = (decimal)((int)rbuf[num3] << 8 | (int)rbuf[num3 + 1]);
-                                                num3 += 2;
-                                                this.numhearttime2.Value = (decimal)((int)rbuf[num3] << 8 | (int)rbuf[num3 + 1]);
-                                                num3 += 2;
+                                                this.numsetsvrport0.Value = rbuf[s] << 8 | rbuf[s + 1];
+                                                s += 2;
+                                                this.numsetsvrport1.Value = rbuf[s] << 8 | rbuf[s + 1];
+                                                s += 2;
+                                                this.numsetsvrport2.Value = rbuf[s] << 8 | rbuf[s + 1];
+                                                s += 2;
+                                                this.numsetmyport0.Value = rbuf[s] << 8 | rbuf[s + 1];
+                                                s += 2;
+                                                this.numsetmyport1.Value = rbuf[s] << 8 | rbuf[s + 1];
+                                                s += 2;
+                                                this.numsetmyport2.Value = rbuf[s] << 8 | rbuf[s + 1];
+                                                s += 2;
+                                                this.numhearttime0.Value = rbuf[s] << 8 | rbuf[s + 1];
+                                                s += 2;
+                                                this.numhearttime1.Value = rbuf[s] << 8 | rbuf[s + 1];
+                                                s += 2;
+                                                this.numhearttime2.Value = rbuf[s] << 8 | rbuf[s + 1];
+                                                s += 2;
                                                 // Mode bytes are interleaved per suffix,
                                                 // registration then heartbeat; the format bytes
                                                 // after them use the same pattern.
-                                                this.cbxregimode0.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxheartmode0.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxregimode1.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxheartmode1.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxregimode2.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxheartmode2.SelectedIndex = (int)rbuf[num3++];
+                                                this.cbxregimode0.SelectedIndex = rbuf[s++];
+                                                this.cbxheartmode0.SelectedIndex = rbuf[s++];
+                                                this.cbxregimode1.SelectedIndex = rbuf[s++];
+                                                this.cbxheartmode1.SelectedIndex = rbuf[s++];
+                                                this.cbxregimode2.SelectedIndex = rbuf[s++];
+                                                this.cbxheartmode2.SelectedIndex = rbuf[s++];
                                                 // The format combo boxes must be filled before the
                                                 // payload loops below, because those loops read
                                                 // their SelectedIndex to pick hex or character
                                                 // rendering.
-                                                this.cbxregifomate0.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxheartfomate0.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxregifomate1.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxheartfomate1.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxregifomate2.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxheartfomate2.SelectedIndex = (int)rbuf[num3++];
+                                                this.cbxregifomate0.SelectedIndex = rbuf[s++];
+                                                this.cbxheartfomate0.SelectedIndex = rbuf[s++];
+                                                this.cbxregifomate1.SelectedIndex = rbuf[s++];
+                                                this.cbxheartfomate1.SelectedIndex = rbuf[s++];
+                                                this.cbxregifomate2.SelectedIndex = rbuf[s++];
+                                                this.cbxheartfomate2.SelectedIndex = rbuf[s++];
                                                 // The six length bytes come in the order regi0,
-                                                // heart0, regi1, heart1, regi2, heart2 (b4 to b9).
+                                                // heart0, regi1, heart1, regi2, heart2.
                                                 // The payload slots that follow are in a different
                                                 // order: heartbeat 0 to 2 first, then registration 0
                                                 // to 2.
-                                                byte b4 = rbuf[num3++];
-                                                byte b5 = rbuf[num3++];
-                                                byte b6 = rbuf[num3++];
-                                                byte b7 = rbuf[num3++];
-                                                byte b8 = rbuf[num3++];
-                                                byte b9 = rbuf[num3++];
+                                                byte reglenth0 = rbuf[s++];
+                                                byte htlenth0 = rbuf[s++];
+                                                byte reglenth1 = rbuf[s++];
+                                                byte htlenth1 = rbuf[s++];
+                                                byte reglenth2 = rbuf[s++];
+                                                byte htlenth2 = rbuf[s++];
                                                 // Every payload has a fixed 24-byte slot. A zero
                                                 // length skips the whole slot; otherwise the first
                                                 // length bytes are shown and the rest of the slot is
@@ -312,256 +294,256 @@ namespace bramevio
                                                 // A length above 24 has no padding to skip and moves
                                                 // every later field by the excess.
                                                 this.txthearttxt0.Text = "";
-                                                if (b5 == 0)
+                                                if (htlenth0 == 0)
                                                 {
-                                                    for (int l = 0; l < 24; l++)
+                                                    for (int i = 0; i < 24; i++)
                                                     {
-                                                        num3++;
+                                                        s++;
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    int num4 = 0;
+                                                    int i = 0;
                                                     // Format index 0 shows each byte as two hex digits,
                                                     // so bytes 0x12 0xAB give "12AB". Any other index
                                                     // shows each byte as the character of the same code.
                                                     if (this.cbxheartfomate0.SelectedIndex == 0)
                                                     {
-                                                        while (num4 < (int)b5)
+                                                        while (i < htlenth0)
                                                         {
-                                                            this.txthearttxt0.Text += rbuf[num3++].ToString("X2");
-                                                            num4++;
+                                                            this.txthearttxt0.Text += rbuf[s++].ToString("X2");
+                                                            i++;
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        while (num4 < (int)b5)
+                                                        while (i < htlenth0)
                                                         {
-                                                            this.txthearttxt0.Text += ((char)rbuf[num3++]).ToString();
-                                                            num4++;
+                                                            this.txthearttxt0.Text += ((char)rbuf[s++]).ToString();
+                                                            i++;
                                                         }
                                                     }
-                                                    while (num4 < 24)
+                                                    while (i < 24)
                                                     {
-                                                        num3++;
-                                                        num4++;
+                                                        s++;
+                                                        i++;
                                                     }
                                                 }
                                                 this.txthearttxt1.Text = "";
-                                                if (b7 == 0)
+                                                if (htlenth1 == 0)
                                                 {
-                                                    for (int m = 0; m < 24; m++)
+                                                    for (int i = 0; i < 24; i++)
                                                     {
-                                                        num3++;
+                                                        s++;
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    int num6 = 0;
+                                                    int i = 0;
                                                     if (this.cbxheartfomate1.SelectedIndex == 0)
                                                     {
-                                                        while (num6 < (int)b7)
+                                                        while (i < htlenth1)
                                                         {
-                                                            this.txthearttxt1.Text += rbuf[num3++].ToString("X2");
-                                                            num6++;
+                                                            this.txthearttxt1.Text += rbuf[s++].ToString("X2");
+                                                            i++;
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        while (num6 < (int)b7)
+                                                        while (i < htlenth1)
                                                         {
-                                                            this.txthearttxt1.Text += ((char)rbuf[num3++]).ToString();
-                                                            num6++;
+                                                            this.txthearttxt1.Text += ((char)rbuf[s++]).ToString();
+                                                            i++;
                                                         }
                                                     }
-                                                    while (num6 < 24)
+                                                    while (i < 24)
                                                     {
-                                                        num3++;
-                                                        num6++;
+                                                        s++;
+                                                        i++;
                                                     }
                                                 }
                                                 this.txthearttxt2.Text = "";
-                                                if (b9 == 0)
+                                                if (htlenth2 == 0)
                                                 {
-                                                    for (int n = 0; n < 24; n++)
+                                                    for (int i = 0; i < 24; i++)
                                                     {
-                                                        num3++;
+                                                        s++;
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    int num8 = 0;
+                                                    int i = 0;
                                                     if (this.cbxheartfomate2.SelectedIndex == 0)
                                                     {
-                                                        while (num8 < (int)b9)
+                                                        while (i < htlenth2)
                                                         {
-                                                            this.txthearttxt2.Text += rbuf[num3++].ToString("X2");
-                                                            num8++;
+                                                            this.txthearttxt2.Text += rbuf[s++].ToString("X2");
+                                                            i++;
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        while (num8 < (int)b9)
+                                                        while (i < htlenth2)
                                                         {
-                                                            this.txthearttxt2.Text += ((char)rbuf[num3++]).ToString();
-                                                            num8++;
+                                                            this.txthearttxt2.Text += ((char)rbuf[s++]).ToString();
+                                                            i++;
                                                         }
                                                     }
-                                                    while (num8 < 24)
+                                                    while (i < 24)
                                                     {
-                                                        num3++;
-                                                        num8++;
+                                                        s++;
+                                                        i++;
                                                     }
                                                 }
                                                 // Registration slots come after the three heartbeat
-                                                // slots and use lengths b4, b6 and b8.
+                                                // slots.
                                                 this.txtregitxt0.Text = "";
-                                                if (b4 == 0)
+                                                if (reglenth0 == 0)
                                                 {
-                                                    for (int num10 = 0; num10 < 24; num10++)
+                                                    for (int i = 0; i < 24; i++)
                                                     {
-                                                        num3++;
+                                                        s++;
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    int num11 = 0;
+                                                    int i = 0;
                                                     if (this.cbxregifomate0.SelectedIndex == 0)
                                                     {
-                                                        while (num11 < (int)b4)
+                                                        while (i < reglenth0)
                                                         {
-                                                            this.txtregitxt0.Text += rbuf[num3++].ToString("X2");
-                                                            num11++;
+                                                            this.txtregitxt0.Text += rbuf[s++].ToString("X2");
+                                                            i++;
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        while (num11 < (int)b4)
+                                                        while (i < reglenth0)
                                                         {
-                                                            this.txtregitxt0.Text += ((char)rbuf[num3++]).ToString();
-                                                            num11++;
+                                                            this.txtregitxt0.Text += ((char)rbuf[s++]).ToString();
+                                                            i++;
                                                         }
                                                     }
-                                                    while (num11 < 24)
+                                                    while (i < 24)
                                                     {
-                                                        num3++;
-                                                        num11++;
+                                                        s++;
+                                                        i++;
                                                     }
                                                 }
                                                 this.txtregitxt1.Text = "";
-                                                if (b6 == 0)
+                                                if (reglenth1 == 0)
                                                 {
-                                                    for (int num13 = 0; num13 < 24; num13++)
+                                                    for (int i = 0; i < 24; i++)
                                                     {
-                                                        num3++;
+                                                        s++;
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    int num14 = 0;
+                                                    int i = 0;
                                                     if (this.cbxregifomate1.SelectedIndex == 0)
                                                     {
-                                                        while (num14 < (int)b6)
+                                                        while (i < reglenth1)
                                                         {
-                                                            this.txtregitxt1.Text += rbuf[num3++].ToString("X2");
-                                                            num14++;
+                                                            this.txtregitxt1.Text += rbuf[s++].ToString("X2");
+                                                            i++;
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        while (num14 < (int)b6)
+                                                        while (i < reglenth1)
                                                         {
-                                                            this.txtregitxt1.Text += ((char)rbuf[num3++]).ToString();
-                                                            num14++;
+                                                            this.txtregitxt1.Text += ((char)rbuf[s++]).ToString();
+                                                            i++;
                                                         }
                                                     }
-                                                    while (num14 < 24)
+                                                    while (i < 24)
                                                     {
-                                                        num3++;
-                                                        num14++;
+                                                        s++;
+                                                        i++;
                                                     }
                                                 }
                                                 this.txtregitxt2.Text = "";
-                                                if (b8 == 0)
+                                                if (reglenth2 == 0)
                                                 {
-                                                    for (int num16 = 0; num16 < 24; num16++)
+                                                    for (int i = 0; i < 24; i++)
                                                     {
-                                                        num3++;
+                                                        s++;
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    int num17 = 0;
+                                                    int i = 0;
                                                     if (this.cbxregifomate2.SelectedIndex == 0)
                                                     {
-                                                        while (num17 < (int)b8)
+                                                        while (i < reglenth2)
                                                         {
-                                                            this.txtregitxt2.Text += rbuf[num3++].ToString("X2");
-                                                            num17++;
+                                                            this.txtregitxt2.Text += rbuf[s++].ToString("X2");
+                                                            i++;
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        while (num17 < (int)b8)
+                                                        while (i < reglenth2)
                                                         {
-                                                            this.txtregitxt2.Text += ((char)rbuf[num3++]).ToString();
-                                                            num17++;
+                                                            this.txtregitxt2.Text += ((char)rbuf[s++]).ToString();
+                                                            i++;
                                                         }
                                                     }
-                                                    while (num17 < 24)
+                                                    while (i < 24)
                                                     {
-                                                        num3++;
-                                                        num17++;
+                                                        s++;
+                                                        i++;
                                                     }
                                                 }
                                                 // Trigger and position bytes are interleaved per
                                                 // suffix.
-                                                this.cbxregiup0.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxregipos0.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxregiup1.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxregipos1.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxregiup2.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxregipos2.SelectedIndex = (int)rbuf[num3++];
+                                                this.cbxregiup0.SelectedIndex = rbuf[s++];
+                                                this.cbxregipos0.SelectedIndex = rbuf[s++];
+                                                this.cbxregiup1.SelectedIndex = rbuf[s++];
+                                                this.cbxregipos1.SelectedIndex = rbuf[s++];
+                                                this.cbxregiup2.SelectedIndex = rbuf[s++];
+                                                this.cbxregipos2.SelectedIndex = rbuf[s++];
                                                 // Three big-endian two-byte reboot settings.
-                                                this.numreboottime.Value = (decimal)((int)rbuf[num3] << 8 | (int)rbuf[num3 + 1]);
-                                                num3 += 2;
-                                                this.numtcpreboottime.Value = (decimal)((int)rbuf[num3] << 8 | (int)rbuf[num3 + 1]);
-                                                num3 += 2;
-                                                this.numupreboot.Value = (decimal)((int)rbuf[num3] << 8 | (int)rbuf[num3 + 1]);
-                                                num3 += 2;
+                                                this.numreboottime.Value = rbuf[s] << 8 | rbuf[s + 1];
+                                                s += 2;
+                                                this.numtcpreboottime.Value = rbuf[s] << 8 | rbuf[s + 1];
+                                                s += 2;
+                                                this.numupreboot.Value = rbuf[s] << 8 | rbuf[s + 1];
+                                                s += 2;
                                                 // Five MQTT strings in fixed 24-byte slots, each
                                                 // copied in full like the domains, padding included.
                                                 this.txtmqttname.Text = "";
-                                                for (int num19 = 0; num19 < 24; num19++)
+                                                for (int i = 0; i < 24; i++)
                                                 {
-                                                    this.txtmqttname.Text += ((char)rbuf[num3++]).ToString();
+                                                    this.txtmqttname.Text += ((char)rbuf[s++]).ToString();
                                                 }
                                                 this.txtmqttmm.Text = "";
-                                                for (int num20 = 0; num20 < 24; num20++)
+                                                for (int i = 0; i < 24; i++)
                                                 {
-                                                    this.txtmqttmm.Text += ((char)rbuf[num3++]).ToString();
+                                                    this.txtmqttmm.Text += ((char)rbuf[s++]).ToString();
                                                 }
                                                 this.txtmqttsubtopic.Text = "";
-                                                for (int num21 = 0; num21 < 24; num21++)
+                                                for (int i = 0; i < 24; i++)
                                                 {
-                                                    this.txtmqttsubtopic.Text += ((char)rbuf[num3++]).ToString();
+                                                    this.txtmqttsubtopic.Text += ((char)rbuf[s++]).ToString();
                                                 }
                                                 this.txtmqttpubtopic.Text = "";
-                                                for (int num22 = 0; num22 < 24; num22++)
+                                                for (int i = 0; i < 24; i++)
                                                 {
-                                                    this.txtmqttpubtopic.Text += ((char)rbuf[num3++]).ToString();
+                                                    this.txtmqttpubtopic.Text += ((char)rbuf[s++]).ToString();
                                                 }
                                                 this.txtmqttclientID.Text = "";
-                                                for (int num23 = 0; num23 < 24; num23++)
+                                                for (int i = 0; i < 24; i++)
                                                 {
-                                                    this.txtmqttclientID.Text += ((char)rbuf[num3++]).ToString();
+                                                    this.txtmqttclientID.Text += ((char)rbuf[s++]).ToString();
                                                 }
-                                                this.cbxmqttclrsession.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxmqttretain.SelectedIndex = (int)rbuf[num3++];
-                                                this.nummqtthearttime.Value = (decimal)((int)rbuf[num3] << 8 | (int)rbuf[num3 + 1]);
-                                                num3 += 2;
-                                                this.cbxmqttsubqos.SelectedIndex = (int)rbuf[num3++];
-                                                this.cbxmqttpubqos.SelectedIndex = (int)rbuf[num3++];
+                                                this.cbxmqttclrsession.SelectedIndex = rbuf[s++];
+                                                this.cbxmqttretain.SelectedIndex = rbuf[s++];
+                                                this.nummqtthearttime.Value = rbuf[s] << 8 | rbuf[s + 1];
+                                                s += 2;
+                                                this.cbxmqttsubqos.SelectedIndex = rbuf[s++];
+                                                this.cbxmqttpubqos.SelectedIndex = rbuf[s++];
                                                 // Logged only after every field above has been
                                                 // applied; an exception in any earlier assignment
                                                 // skips this line.
@@ -584,20 +566,17 @@ namespace bramevio
                         {
                             // Bytes 4 and 5 echo the value sent by btnrstfac_Click (21075) or
                             // btnreboot_Click (21058). Any other value logs nothing.
-                            num2 = (ushort)((int)rbuf[4] << 8 | (int)rbuf[5]);
-                            bool flag5 = num2 == 21075;
-                            if (flag5)
+                            reg = (ushort)(rbuf[4] << 8 | rbuf[5]);
+                            if (reg == 21075)
                             {
                                 // Success needs a zero status at offset 6 and exactly 9 bytes:
                                 // bytes 0 to 5, the status byte, then two CRC bytes.
-                                bool flag6 = rbuf[6] == 0 && lenth == 9;
-                                if (flag6)
+                                if (rbuf[6] == 0 && lenth == 9)
                                 {
                                     pubdata.DebugInfo(this.rtxtinfo, Color.DarkGreen, "恢复出厂成功，设备将自动重启...", null, 0, true);
                                     // The device restarts here too, so an open TCP link goes
                                     // through tcpconnect_ctrl before the reconnect prompt.
-                                    bool istcpConnected2 = this.istcpConnected;
-                                    if (istcpConnected2)
+                                    if (this.istcpConnected)
                                     {
                                         this.tcpconnect_ctrl();
                                         pubdata.DebugInfo(this.rtxtinfo, Color.Blue, "请重新连接网络...", null, 0, true);
@@ -610,18 +589,14 @@ namespace bramevio
                             }
                             else
                             {
-                                num2 = (ushort)((int)rbuf[4] << 8 | (int)rbuf[5]);
-                                bool flag7 = num2 == 21058;
-                                if (flag7)
+                                if (reg == 21058)
                                 {
                                     // Same rule as the factory-reset reply: a zero status at
                                     // offset 6 and a 9-byte frame.
-                                    bool flag8 = rbuf[6] == 0 && lenth == 9;
-                                    if (flag8)
+                                    if (rbuf[6] == 0 && lenth == 9)
                                     {
                                         pubdata.DebugInfo(this.rtxtinfo, Color.DarkGreen, "设备重启成功", null, 0, true);
-                                        bool istcpConnected3 = this.istcpConnected;
-                                        if (istcpConnected3)
+                                        if (this.istcpConnected)
                                         {
                                             this.tcpconnect_ctrl();
                                             pubdata.DebugInfo(this.rtxtinfo, Color.Blue, "请重新连接网络...", null, 0, true);
@@ -646,8 +621,7 @@ namespace bramevio
         /// </summary>
         private void formrtuio_FormClosed(object sender, FormClosedEventArgs e)
         {
-            bool isOpen = this.comm.IsOpen;
-            if (isOpen)
+            if (this.comm.IsOpen)
             {
                 try
                 {
@@ -659,8 +633,7 @@ namespace bramevio
                     MessageBox.Show("关闭串口时发生错误！", "错误提示");
                 }
             }
-            bool istcpConnected = this.istcpConnected;
-            if (istcpConnected)
+            if (this.istcpConnected)
             {
                 this.tcpconnect_ctrl();
             }
@@ -680,7 +653,7 @@ namespace bramevio
             // Port names are sorted so the list order does not depend on the order GetPortNames
             // returns.
             this.ports = SerialPort.GetPortNames();
-            Array.Sort<string>(this.ports);
+            Array.Sort(this.ports);
             this.cbxcomnum.Items.AddRange(this.ports);
             // Uses -1 when no port exists, because selecting index 0 of an empty list throws.
             this.cbxcomnum.SelectedIndex = ((this.cbxcomnum.Items.Count > 0) ? 0 : -1);
@@ -727,16 +700,14 @@ namespace bramevio
         /// </summary>
         private void tbcconn_Selecting(object sender, TabControlCancelEventArgs e)
         {
-            bool isOpen = this.comm.IsOpen;
-            if (isOpen)
+            if (this.comm.IsOpen)
             {
                 this.tbcconn.SelectedIndex = 0;
                 e.Cancel = true;
             }
             else
             {
-                bool istcpConnected = this.istcpConnected;
-                if (istcpConnected)
+                if (this.istcpConnected)
                 {
                     this.tbcconn.SelectedIndex = 1;
                     e.Cancel = true;
@@ -751,8 +722,8 @@ namespace bramevio
         private void btnrstfac_Click(object sender, EventArgs e)
         {
             pubdata.DebugInfo(this.rtxtinfo, Color.Blue, "恢复出厂设置...", null, 0, true);
-            byte[] array = ModbusRTU.uart_tx_ReadWrite_01Hto06H((byte)this.numslvaddr.Value, 90, 0, 21075);
-            this.senddata(array);
+            byte[] tx9 = ModbusRTU.uart_tx_ReadWrite_01Hto06H((byte)this.numslvaddr.Value, 90, 0, 21075);
+            this.senddata(tx9);
         }
 
         /// <summary>
@@ -762,8 +733,8 @@ namespace bramevio
         private void btnreboot_Click(object sender, EventArgs e)
         {
             pubdata.DebugInfo(this.rtxtinfo, Color.Blue, "正在重启设备...", null, 0, true);
-            byte[] array = ModbusRTU.uart_tx_ReadWrite_01Hto06H((byte)this.numslvaddr.Value, 90, 1, 21058);
-            this.senddata(array);
+            byte[] tx9 = ModbusRTU.uart_tx_ReadWrite_01Hto06H((byte)this.numslvaddr.Value, 90, 1, 21058);
+            this.senddata(tx9);
         }
 
         private void btnclear_Click(object sender, EventArgs e)
@@ -778,7 +749,7 @@ namespace bramevio
         private void btnrefresh_Click(object sender, EventArgs e)
         {
             this.ports = SerialPort.GetPortNames();
-            Array.Sort<string>(this.ports);
+            Array.Sort(this.ports);
             this.cbxcomnum.Items.Clear();
             this.cbxcomnum.Items.AddRange(this.ports);
             this.cbxcomnum.SelectedIndex = ((this.cbxcomnum.Items.Count > 0) ? 0 : -1);
@@ -804,8 +775,7 @@ namespace bramevio
         /// </summary>
         private void cbxregimode0_SelectedIndexChanged(object sender, EventArgs e)
         {
-            bool flag = this.cbxregimode0.SelectedIndex == this.cbxregimode0.Items.IndexOf("禁用注册包");
-            if (flag)
+            if (this.cbxregimode0.SelectedIndex == this.cbxregimode0.Items.IndexOf("禁用注册包"))
             {
                 this.cbxregifomate0.Enabled = false;
                 this.txtregitxt0.Enabled = false;
@@ -814,8 +784,7 @@ namespace bramevio
             }
             else
             {
-                bool flag2 = this.cbxregimode0.SelectedIndex == this.cbxregimode0.Items.IndexOf("使用MAC");
-                if (flag2)
+                if (this.cbxregimode0.SelectedIndex == this.cbxregimode0.Items.IndexOf("使用MAC"))
                 {
                     this.cbxregifomate0.Enabled = true;
                     this.txtregitxt0.Enabled = false;
@@ -824,8 +793,7 @@ namespace bramevio
                 }
                 else
                 {
-                    bool flag3 = this.cbxregimode0.SelectedIndex == this.cbxregimode0.Items.IndexOf("使用自定义");
-                    if (flag3)
+                    if (this.cbxregimode0.SelectedIndex == this.cbxregimode0.Items.IndexOf("使用自定义"))
                     {
                         this.cbxregifomate0.Enabled = true;
                         this.txtregitxt0.Enabled = true;
@@ -841,8 +809,7 @@ namespace bramevio
         /// </summary>
         private void cbxregimode1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            bool flag = this.cbxregimode1.SelectedIndex == this.cbxregimode1.Items.IndexOf("禁用注册包");
-            if (flag)
+            if (this.cbxregimode1.SelectedIndex == this.cbxregimode1.Items.IndexOf("禁用注册包"))
             {
                 this.cbxregifomate1.Enabled = false;
                 this.txtregitxt1.Enabled = false;
@@ -851,8 +818,7 @@ namespace bramevio
             }
             else
             {
-                bool flag2 = this.cbxregimode1.SelectedIndex == this.cbxregimode1.Items.IndexOf("使用MAC");
-                if (flag2)
+                if (this.cbxregimode1.SelectedIndex == this.cbxregimode1.Items.IndexOf("使用MAC"))
                 {
                     this.cbxregifomate1.Enabled = true;
                     this.txtregitxt1.Enabled = false;
@@ -861,8 +827,7 @@ namespace bramevio
                 }
                 else
                 {
-                    bool flag3 = this.cbxregimode1.SelectedIndex == this.cbxregimode1.Items.IndexOf("使用自定义");
-                    if (flag3)
+                    if (this.cbxregimode1.SelectedIndex == this.cbxregimode1.Items.IndexOf("使用自定义"))
                     {
                         this.cbxregifomate1.Enabled = true;
                         this.txtregitxt1.Enabled = true;
@@ -878,8 +843,7 @@ namespace bramevio
         /// </summary>
         private void cbxregimode2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            bool flag = this.cbxregimode2.SelectedIndex == this.cbxregimode2.Items.IndexOf("禁用注册包");
-            if (flag)
+            if (this.cbxregimode2.SelectedIndex == this.cbxregimode2.Items.IndexOf("禁用注册包"))
             {
                 this.cbxregifomate2.Enabled = false;
                 this.txtregitxt2.Enabled = false;
@@ -888,8 +852,7 @@ namespace bramevio
             }
             else
             {
-                bool flag2 = this.cbxregimode2.SelectedIndex == this.cbxregimode2.Items.IndexOf("使用MAC");
-                if (flag2)
+                if (this.cbxregimode2.SelectedIndex == this.cbxregimode2.Items.IndexOf("使用MAC"))
                 {
                     this.cbxregifomate2.Enabled = true;
                     this.txtregitxt2.Enabled = false;
@@ -898,8 +861,7 @@ namespace bramevio
                 }
                 else
                 {
-                    bool flag3 = this.cbxregimode2.SelectedIndex == this.cbxregimode2.Items.IndexOf("使用自定义");
-                    if (flag3)
+                    if (this.cbxregimode2.SelectedIndex == this.cbxregimode2.Items.IndexOf("使用自定义"))
                     {
                         this.cbxregifomate2.Enabled = true;
                         this.txtregitxt2.Enabled = true;
@@ -916,8 +878,7 @@ namespace bramevio
         /// </summary>
         private void cbxheartmode0_SelectedIndexChanged(object sender, EventArgs e)
         {
-            bool flag = this.cbxheartmode0.SelectedIndex == this.cbxheartmode0.Items.IndexOf("禁用心跳包");
-            if (flag)
+            if (this.cbxheartmode0.SelectedIndex == this.cbxheartmode0.Items.IndexOf("禁用心跳包"))
             {
                 this.cbxheartfomate0.Enabled = false;
                 this.txthearttxt0.Enabled = false;
@@ -925,8 +886,7 @@ namespace bramevio
             }
             else
             {
-                bool flag2 = this.cbxheartmode0.SelectedIndex == this.cbxheartmode0.Items.IndexOf("使用自定义");
-                if (flag2)
+                if (this.cbxheartmode0.SelectedIndex == this.cbxheartmode0.Items.IndexOf("使用自定义"))
                 {
                     this.cbxheartfomate0.Enabled = true;
                     this.txthearttxt0.Enabled = true;
@@ -940,8 +900,7 @@ namespace bramevio
         /// </summary>
         private void cbxheartmode1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            bool flag = this.cbxheartmode1.SelectedIndex == this.cbxheartmode1.Items.IndexOf("禁用心跳包");
-            if (flag)
+            if (this.cbxheartmode1.SelectedIndex == this.cbxheartmode1.Items.IndexOf("禁用心跳包"))
             {
                 this.cbxheartfomate1.Enabled = false;
                 this.txthearttxt1.Enabled = false;
@@ -949,8 +908,7 @@ namespace bramevio
             }
             else
             {
-                bool flag2 = this.cbxheartmode1.SelectedIndex == this.cbxheartmode1.Items.IndexOf("使用自定义");
-                if (flag2)
+                if (this.cbxheartmode1.SelectedIndex == this.cbxheartmode1.Items.IndexOf("使用自定义"))
                 {
                     this.cbxheartfomate1.Enabled = true;
                     this.txthearttxt1.Enabled = true;
@@ -964,8 +922,7 @@ namespace bramevio
         /// </summary>
         private void cbxheartmode2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            bool flag = this.cbxheartmode2.SelectedIndex == this.cbxheartmode2.Items.IndexOf("禁用心跳包");
-            if (flag)
+            if (this.cbxheartmode2.SelectedIndex == this.cbxheartmode2.Items.IndexOf("禁用心跳包"))
             {
                 this.cbxheartfomate2.Enabled = false;
                 this.txthearttxt2.Enabled = false;
@@ -973,8 +930,7 @@ namespace bramevio
             }
             else
             {
-                bool flag2 = this.cbxheartmode2.SelectedIndex == this.cbxheartmode2.Items.IndexOf("使用自定义");
-                if (flag2)
+                if (this.cbxheartmode2.SelectedIndex == this.cbxheartmode2.Items.IndexOf("使用自定义"))
                 {
                     this.cbxheartfomate2.Enabled = true;
                     this.txthearttxt2.Enabled = true;
@@ -989,8 +945,7 @@ namespace bramevio
         /// </summary>
         private void rdoipmode0_CheckedChanged(object sender, EventArgs e)
         {
-            bool @checked = this.rdoipmode0.Checked;
-            if (@checked)
+            if (this.rdoipmode0.Checked)
             {
                 this.gpbipmode0.Visible = true;
                 this.gpbdomain0.Visible = false;
@@ -1007,8 +962,7 @@ namespace bramevio
         /// </summary>
         private void rdoipmode1_CheckedChanged(object sender, EventArgs e)
         {
-            bool @checked = this.rdoipmode1.Checked;
-            if (@checked)
+            if (this.rdoipmode1.Checked)
             {
                 this.gpbipmode1.Visible = true;
                 this.gpbdomain1.Visible = false;
@@ -1025,8 +979,7 @@ namespace bramevio
         /// </summary>
         private void rdoipmode2_CheckedChanged(object sender, EventArgs e)
         {
-            bool @checked = this.rdoipmode2.Checked;
-            if (@checked)
+            if (this.rdoipmode2.Checked)
             {
                 this.gpbipmode2.Visible = true;
                 this.gpbdomain2.Visible = false;
@@ -1045,12 +998,10 @@ namespace bramevio
         /// </summary>
         private void cbxworkmode_SelectedIndexChanged(object sender, EventArgs e)
         {
-            bool flag = this.cbxworkmode.SelectedIndex == this.cbxworkmode.Items.IndexOf("TCP server") || this.cbxworkmode.SelectedIndex == this.cbxworkmode.Items.IndexOf("UDP server");
-            if (flag)
+            if (this.cbxworkmode.SelectedIndex == this.cbxworkmode.Items.IndexOf("TCP server") || this.cbxworkmode.SelectedIndex == this.cbxworkmode.Items.IndexOf("UDP server"))
             {
                 this.nummyport.Enabled = true;
-                bool flag2 = this.cbxipmode.SelectedIndex == this.cbxipmode.Items.IndexOf("DHCP");
-                if (flag2)
+                if (this.cbxipmode.SelectedIndex == this.cbxipmode.Items.IndexOf("DHCP"))
                 {
                     MessageBox.Show("服务器server模式下，建议使用静态IP", "帮助说明");
                 }
@@ -1062,14 +1013,12 @@ namespace bramevio
             // "UDP组播" is reverted to "TCP client". Setting SelectedIndex raises
             // SelectedIndexChanged again. A re-run with "TCP client" matches neither the server
             // case nor this one, so it only disables nummyport and does not loop.
-            bool flag3 = this.cbxworkmode.SelectedIndex == this.cbxworkmode.Items.IndexOf("UDP组播");
-            if (flag3)
+            if (this.cbxworkmode.SelectedIndex == this.cbxworkmode.Items.IndexOf("UDP组播"))
             {
                 this.cbxworkmode.SelectedIndex = this.cbxworkmode.Items.IndexOf("TCP client");
                 MessageBox.Show("UDP组播，为预留功能，昝不可用", "帮助说明");
             }
-            bool flag4 = this.cbxworkmode.SelectedIndex == this.cbxworkmode.Items.IndexOf("UDP组播") && this.cbxtransmode.SelectedIndex == this.cbxtransmode.Items.IndexOf("modbusRTU转TCP");
-            if (flag4)
+            if (this.cbxworkmode.SelectedIndex == this.cbxworkmode.Items.IndexOf("UDP组播") && this.cbxtransmode.SelectedIndex == this.cbxtransmode.Items.IndexOf("modbusRTU转TCP"))
             {
                 this.cbxworkmode.SelectedIndex = this.cbxworkmode.Items.IndexOf("TCP client");
                 MessageBox.Show("传输模式为“modbusRTU转TCP”时，\r\n网络模式不能为“UDP组播”", "帮助说明");
@@ -1083,20 +1032,17 @@ namespace bramevio
         /// </summary>
         private void cbxipmode_SelectedIndexChanged(object sender, EventArgs e)
         {
-            bool flag = this.cbxipmode.SelectedIndex == this.cbxipmode.Items.IndexOf("static");
-            if (flag)
+            if (this.cbxipmode.SelectedIndex == this.cbxipmode.Items.IndexOf("static"))
             {
                 this.grpstaticset.Enabled = true;
                 this.cbxdnsmode.SelectedIndex = 0;
             }
             else
             {
-                bool flag2 = this.cbxipmode.SelectedIndex == this.cbxipmode.Items.IndexOf("DHCP");
-                if (flag2)
+                if (this.cbxipmode.SelectedIndex == this.cbxipmode.Items.IndexOf("DHCP"))
                 {
                     this.grpstaticset.Enabled = false;
-                    bool flag3 = this.cbxworkmode.SelectedIndex == this.cbxworkmode.Items.IndexOf("TCP server") || this.cbxworkmode.SelectedIndex == this.cbxworkmode.Items.IndexOf("UDP server");
-                    if (flag3)
+                    if (this.cbxworkmode.SelectedIndex == this.cbxworkmode.Items.IndexOf("TCP server") || this.cbxworkmode.SelectedIndex == this.cbxworkmode.Items.IndexOf("UDP server"))
                     {
                         MessageBox.Show("服务器server模式下，建议使用静态IP", "帮助说明");
                     }
