@@ -521,9 +521,8 @@ namespace bramevio
                 comm.StopBits = StopBits.OnePointFive;
             }
 
-            // -1 means no read timeout. The handler only reads the count it was given, so a read
-            // does not wait for more data.
-            comm.ReadTimeout = -1;   //设置超时读取时间
+            // The handler only reads the count it was given, so a read does not wait for more data.
+            comm.ReadTimeout = SerialPort.InfiniteTimeout;   //设置超时读取时间
             comm.RtsEnable = false;
 
             //添加事件注册
@@ -546,11 +545,11 @@ namespace bramevio
                     // The count is read after the wait, so it covers every byte buffered by then.
                     // A zero count means an earlier call already drained the buffer, and the
                     // method returns without touching the form.
-                    int ar = comm.BytesToRead;
-                    if (ar == 0) { return; }
+                    int n = comm.BytesToRead;
+                    if (n == 0) { return; }
                 // A new buffer is made for each event, so the closure passed to BeginInvoke below holds
                 // its own bytes and does not share them with a later call.
-                byte[] rbuf = new byte[ar];
+                byte[] rbuf = new byte[n];
                           
                    comm.Read(rbuf, 0, rbuf.Length);  //读取串口中的数据
 

@@ -331,8 +331,7 @@ namespace bramevio
             {
                 comm.StopBits = StopBits.None;
             }
-            // -1 means reads never time out.
-            comm.ReadTimeout = -1;				//不超时
+            comm.ReadTimeout = SerialPort.InfiniteTimeout;				//不超时
             comm.RtsEnable = false;
             // Removing the handler before adding it keeps exactly one subscription, even though
             // this method runs again after every close and reopen.

@@ -396,7 +396,6 @@ namespace bramevio
             btnrefresh.Enabled = !comm.IsOpen;
             if (comm.IsOpen)
             {
-                string strSetInfo = string.Format("串口正常({0},{1},{2},{3},{4})\r\n", comm.PortName, comm.BaudRate, comm.Parity, comm.DataBits, (float)comm.StopBits);
                 // imgcom image 1 marks an open port and image 0 a closed one. The list must hold
                 // at least two images.
                 piccomstatus.Image = imgcom.Images[1];
@@ -457,9 +456,8 @@ namespace bramevio
             {
                 comm.StopBits = StopBits.OnePointFive;  
             }
-            // -1 is SerialPort.InfiniteTimeout. Reads here ask only for BytesToRead bytes, so they
-            // return at once.
-            comm.ReadTimeout = -1;   //设置超时读取时间
+            // Reads here ask only for BytesToRead bytes, so they return at once.
+            comm.ReadTimeout = SerialPort.InfiniteTimeout;   //设置超时读取时间
             // RTS is held low on the line.
             comm.RtsEnable = false;
             // Removing before adding keeps exactly one subscription, even when SetPortProperty
