@@ -5375,7 +5375,7 @@ namespace bramevio
             this.Controls.Add(this.panel1);
             this.Name = "formdtu485eth";
             this.Text = "DTU-串口服务器";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.formrtuio_FormClosed);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.formdtu485eth_FormClosed);
             this.Load += new System.EventHandler(this.formdtu485eth_Load);
             this.splitContainer1.Panel1.ResumeLayout(false);
             this.splitContainer1.Panel2.ResumeLayout(false);

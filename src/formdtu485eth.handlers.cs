@@ -694,7 +694,7 @@ namespace bramevio
             UInt16 len = 0;
             // The two letters are written again at 636 and 637, and len ends at 2. So only 2 of
             // the 10 bytes are counted in the length passed at 639; the other 8 stay zero.
-            byte[] data3 = new byte[10] { (byte)'Y', (byte)'H', (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, (byte)0 };
+            byte[] data3 = new byte[10] { (byte)'Y', (byte)'H', 0, 0, 0, 0, 0, 0, 0, 0 };
             len = 0;
             data3[len++] = (byte)'Y';
             data3[len++] = (byte)'H';

@@ -941,7 +941,7 @@ namespace bramevio
         /// <summary>
         /// Closes the serial port and then the network link when the window closes.
         /// </summary>
-        private void formrtuio_FormClosed(object sender, FormClosedEventArgs e)///关闭窗口函数
+        private void formdtu485eth_FormClosed(object sender, FormClosedEventArgs e)///关闭窗口函数
         {
             if (comm.IsOpen)  ///根据comm对象的IsOpen属性来判断串口是否已经打开
             {

@@ -14,8 +14,8 @@ namespace bramevio
             string ascii;
             byte ascii_count;
             byte k;
-            byte[] num_ch0_7 = new byte[3];
-            byte[] num_ch8_15 = new byte[3];
+            byte[] htlenth = new byte[3];
+            byte[] reglenth = new byte[3];
             byte[] cmd_num = new byte[10];
             ushort[] cmd_len = new ushort[10];
 
@@ -283,7 +283,7 @@ namespace bramevio
                 {
                     data[add_p++] = 0;
                 }
-                num_ch0_7[0] = 0;
+                htlenth[0] = 0;
             }
             else
             {
@@ -304,17 +304,17 @@ namespace bramevio
                     }
                     if (hex.Length < 24)
                     {
-                        num_ch0_7[0] = (byte)hex.Length;
+                        htlenth[0] = (byte)hex.Length;
                     }
                     else
                     {
-                        num_ch0_7[0] = 24;
+                        htlenth[0] = 24;
                     }
-                    for (int i = 0; i < num_ch0_7[0]; i++)
+                    for (int i = 0; i < htlenth[0]; i++)
                     {
                         data[add_p++] = hex[i];
                     }
-                    for (int i = num_ch0_7[0]; i < 24; i++)
+                    for (int i = htlenth[0]; i < 24; i++)
                     {
                         data[add_p++] = 0;
                     }
@@ -325,17 +325,17 @@ namespace bramevio
                     ascii = string.Copy(txthearttxt0.Text);
                     if (ascii.Length < 24)
                     {
-                        num_ch0_7[0] = (byte)ascii.Length;
+                        htlenth[0] = (byte)ascii.Length;
                     }
                     else
                     {
-                        num_ch0_7[0] = 24;
+                        htlenth[0] = 24;
                     }
-                    for (int i = 0; i < num_ch0_7[0]; i++)
+                    for (int i = 0; i < htlenth[0]; i++)
                     {
                         data[add_p++] = (byte)ascii[i];
                     }
-                    for (int i = num_ch0_7[0]; i < 24; i++)
+                    for (int i = htlenth[0]; i < 24; i++)
                     {
                         data[add_p++] = 0;
                     }
@@ -349,7 +349,7 @@ namespace bramevio
                 {
                     data[add_p++] = 0;
                 }
-                num_ch0_7[1] = 0;
+                htlenth[1] = 0;
             }
             else
             {
@@ -370,17 +370,17 @@ namespace bramevio
                     }
                     if (hex.Length < 24)
                     {
-                        num_ch0_7[1] = (byte)hex.Length;
+                        htlenth[1] = (byte)hex.Length;
                     }
                     else
                     {
-                        num_ch0_7[1] = 24;
+                        htlenth[1] = 24;
                     }
-                    for (int i = 0; i < num_ch0_7[1]; i++)
+                    for (int i = 0; i < htlenth[1]; i++)
                     {
                         data[add_p++] = hex[i];
                     }
-                    for (int i = num_ch0_7[1]; i < 24; i++)
+                    for (int i = htlenth[1]; i < 24; i++)
                     {
                         data[add_p++] = 0;
                     }
@@ -391,17 +391,17 @@ namespace bramevio
                     ascii = string.Copy(txthearttxt1.Text);
                     if (ascii.Length < 24)
                     {
-                        num_ch0_7[1] = (byte)ascii.Length;
+                        htlenth[1] = (byte)ascii.Length;
                     }
                     else
                     {
-                        num_ch0_7[1] = 24;
+                        htlenth[1] = 24;
                     }
-                    for (int i = 0; i < num_ch0_7[1]; i++)
+                    for (int i = 0; i < htlenth[1]; i++)
                     {
                         data[add_p++] = (byte)ascii[i];
                     }
-                    for (int i = num_ch0_7[1]; i < 24; i++)
+                    for (int i = htlenth[1]; i < 24; i++)
                     {
                         data[add_p++] = 0;
                     }
@@ -415,7 +415,7 @@ namespace bramevio
                 {
                     data[add_p++] = 0;
                 }
-                num_ch0_7[2] = 0;
+                htlenth[2] = 0;
             }
             else
             {
@@ -436,17 +436,17 @@ namespace bramevio
                     }
                     if (hex.Length < 24)
                     {
-                        num_ch0_7[2] = (byte)hex.Length;
+                        htlenth[2] = (byte)hex.Length;
                     }
                     else
                     {
-                        num_ch0_7[2] = 24;
+                        htlenth[2] = 24;
                     }
-                    for (int i = 0; i < num_ch0_7[2]; i++)
+                    for (int i = 0; i < htlenth[2]; i++)
                     {
                         data[add_p++] = hex[i];
                     }
-                    for (int i = num_ch0_7[2]; i < 24; i++)
+                    for (int i = htlenth[2]; i < 24; i++)
                     {
                         data[add_p++] = 0;
                     }
@@ -457,17 +457,17 @@ namespace bramevio
                     ascii = string.Copy(txthearttxt2.Text);
                     if (ascii.Length < 24)
                     {
-                        num_ch0_7[2] = (byte)ascii.Length;
+                        htlenth[2] = (byte)ascii.Length;
                     }
                     else
                     {
-                        num_ch0_7[2] = 24;
+                        htlenth[2] = 24;
                     }
-                    for (int i = 0; i < num_ch0_7[2]; i++)
+                    for (int i = 0; i < htlenth[2]; i++)
                     {
                         data[add_p++] = (byte)ascii[i];
                     }
-                    for (int i = num_ch0_7[2]; i < 24; i++)
+                    for (int i = htlenth[2]; i < 24; i++)
                     {
                         data[add_p++] = 0;
                     }
@@ -481,7 +481,7 @@ namespace bramevio
                 {
                     data[add_p++] = 0;
                 }
-                num_ch8_15[0] = 0;
+                reglenth[0] = 0;
             }
             else
             {
@@ -502,17 +502,17 @@ namespace bramevio
                     }
                     if (hex.Length < 24)
                     {
-                        num_ch8_15[0] = (byte)hex.Length;
+                        reglenth[0] = (byte)hex.Length;
                     }
                     else
                     {
-                        num_ch8_15[0] = 24;
+                        reglenth[0] = 24;
                     }
-                    for (int i = 0; i < num_ch8_15[0]; i++)
+                    for (int i = 0; i < reglenth[0]; i++)
                     {
                         data[add_p++] = hex[i];
                     }
-                    for (int i = num_ch8_15[0]; i < 24; i++)
+                    for (int i = reglenth[0]; i < 24; i++)
                     {
                         data[add_p++] = 0;
                     }
@@ -523,17 +523,17 @@ namespace bramevio
                     ascii = string.Copy(txtregitxt0.Text);
                     if (ascii.Length < 24)
                     {
-                        num_ch8_15[0] = (byte)ascii.Length;
+                        reglenth[0] = (byte)ascii.Length;
                     }
                     else
                     {
-                        num_ch8_15[0] = 24;
+                        reglenth[0] = 24;
                     }
-                    for (int i = 0; i < num_ch8_15[0]; i++)
+                    for (int i = 0; i < reglenth[0]; i++)
                     {
                         data[add_p++] = (byte)ascii[i];
                     }
-                    for (int i = num_ch8_15[0]; i < 24; i++)
+                    for (int i = reglenth[0]; i < 24; i++)
                     {
                         data[add_p++] = 0;
                     }
@@ -547,7 +547,7 @@ namespace bramevio
                 {
                     data[add_p++] = 0;
                 }
-                num_ch8_15[1] = 0;
+                reglenth[1] = 0;
             }
             else
             {
@@ -568,17 +568,17 @@ namespace bramevio
                     }
                     if (hex.Length < 24)
                     {
-                        num_ch8_15[1] = (byte)hex.Length;
+                        reglenth[1] = (byte)hex.Length;
                     }
                     else
                     {
-                        num_ch8_15[1] = 24;
+                        reglenth[1] = 24;
                     }
-                    for (int i = 0; i < num_ch8_15[1]; i++)
+                    for (int i = 0; i < reglenth[1]; i++)
                     {
                         data[add_p++] = hex[i];
                     }
-                    for (int i = num_ch8_15[1]; i < 24; i++)
+                    for (int i = reglenth[1]; i < 24; i++)
                     {
                         data[add_p++] = 0;
                     }
@@ -589,17 +589,17 @@ namespace bramevio
                     ascii = string.Copy(txtregitxt1.Text);
                     if (ascii.Length < 24)
                     {
-                        num_ch8_15[1] = (byte)ascii.Length;
+                        reglenth[1] = (byte)ascii.Length;
                     }
                     else
                     {
-                        num_ch8_15[1] = 24;
+                        reglenth[1] = 24;
                     }
-                    for (int i = 0; i < num_ch8_15[1]; i++)
+                    for (int i = 0; i < reglenth[1]; i++)
                     {
                         data[add_p++] = (byte)ascii[i];
                     }
-                    for (int i = num_ch8_15[1]; i < 24; i++)
+                    for (int i = reglenth[1]; i < 24; i++)
                     {
                         data[add_p++] = 0;
                     }
@@ -613,7 +613,7 @@ namespace bramevio
                 {
                     data[add_p++] = 0;
                 }
-                num_ch8_15[2] = 0;
+                reglenth[2] = 0;
             }
             else
             {
@@ -634,17 +634,17 @@ namespace bramevio
                     }
                     if (hex.Length < 24)
                     {
-                        num_ch8_15[2] = (byte)hex.Length;
+                        reglenth[2] = (byte)hex.Length;
                     }
                     else
                     {
-                        num_ch8_15[2] = 24;
+                        reglenth[2] = 24;
                     }
-                    for (int i = 0; i < num_ch8_15[2]; i++)
+                    for (int i = 0; i < reglenth[2]; i++)
                     {
                         data[add_p++] = hex[i];
                     }
-                    for (int i = num_ch8_15[2]; i < 24; i++)
+                    for (int i = reglenth[2]; i < 24; i++)
                     {
                         data[add_p++] = 0;
                     }
@@ -655,29 +655,29 @@ namespace bramevio
                     ascii = string.Copy(txtregitxt2.Text);
                     if (ascii.Length < 24)
                     {
-                        num_ch8_15[2] = (byte)ascii.Length;
+                        reglenth[2] = (byte)ascii.Length;
                     }
                     else
                     {
-                        num_ch8_15[2] = 24;
+                        reglenth[2] = 24;
                     }
-                    for (int i = 0; i < num_ch8_15[2]; i++)
+                    for (int i = 0; i < reglenth[2]; i++)
                     {
                         data[add_p++] = (byte)ascii[i];
                     }
-                    for (int i = num_ch8_15[2]; i < 24; i++)
+                    for (int i = reglenth[2]; i < 24; i++)
                     {
                         data[add_p++] = 0;
                     }
                 }
             }
 
-            data[_id_len0] = num_ch8_15[0];
-            data[_id_len0_add] = num_ch0_7[0];
-            data[_id_len1] = num_ch8_15[1];
-            data[_id_len1_add] = num_ch0_7[1];
-            data[_id_len2] = num_ch8_15[2];
-            data[_id_len2_add] = num_ch0_7[2];
+            data[_id_len0] = reglenth[0];
+            data[_id_len0_add] = htlenth[0];
+            data[_id_len1] = reglenth[1];
+            data[_id_len1_add] = htlenth[1];
+            data[_id_len2] = reglenth[2];
+            data[_id_len2_add] = htlenth[2];
 
             data[add_p++] = (byte)cbxregiup0.SelectedIndex;
             data[add_p++] = (byte)cbxregipos0.SelectedIndex;

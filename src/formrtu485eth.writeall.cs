@@ -27,8 +27,8 @@ namespace bramevio
             byte[] byteBuffer = null;
             string strBuffer = null;
             byte strlen;
-            byte[] strbytelen0 = new byte[3];
-            byte[] strbytelen1 = new byte[3];
+            byte[] htlenth = new byte[3];
+            byte[] reglenth = new byte[3];
             // 1460 bytes leaves plenty of room above the 468 bytes this frame uses. Only the first
             // ptr bytes are sent.
             byte[] sendbuffer = new byte[1460];
@@ -317,7 +317,7 @@ namespace bramevio
                 {
                     sendbuffer[ptr++] = 0;
                 }
-                strbytelen0[0] = 0;
+                htlenth[0] = 0;
             }
             else
             {
@@ -347,13 +347,13 @@ namespace bramevio
                     // dropped.
                     if (byteBuffer.Length < 24)
                     {
-                        strbytelen0[0] = (byte)byteBuffer.Length;
+                        htlenth[0] = (byte)byteBuffer.Length;
                     }
                     else
                     {
-                        strbytelen0[0] = 24;
+                        htlenth[0] = 24;
                     }
-                    for (i = 0; i < strbytelen0[0]; i++)
+                    for (i = 0; i < htlenth[0]; i++)
                     {
                         sendbuffer[ptr++] = byteBuffer[i];
                     }
@@ -370,13 +370,13 @@ namespace bramevio
                     strBuffer = String.Copy(txthearttxt0.Text);
                     if (strBuffer.Length < 24)
                     {
-                        strbytelen0[0] = (byte)strBuffer.Length;
+                        htlenth[0] = (byte)strBuffer.Length;
                     }
                     else
                     {
-                        strbytelen0[0] = 24;
+                        htlenth[0] = 24;
                     }
-                    for (i = 0; i < strbytelen0[0]; i++)
+                    for (i = 0; i < htlenth[0]; i++)
                     {
                         sendbuffer[ptr++] = (byte)strBuffer[i];
                     }
@@ -396,7 +396,7 @@ namespace bramevio
                 {
                     sendbuffer[ptr++] = 0;
                 }
-                strbytelen0[1] = 0;
+                htlenth[1] = 0;
             }
             else
             {
@@ -417,13 +417,13 @@ namespace bramevio
                     }
                     if (byteBuffer.Length < 24)
                     {
-                        strbytelen0[1] = (byte)byteBuffer.Length;
+                        htlenth[1] = (byte)byteBuffer.Length;
                     }
                     else
                     {
-                        strbytelen0[1] = 24;
+                        htlenth[1] = 24;
                     }
-                    for (i = 0; i < strbytelen0[1]; i++)
+                    for (i = 0; i < htlenth[1]; i++)
                     {
                         sendbuffer[ptr++] = byteBuffer[i];
                     }
@@ -438,13 +438,13 @@ namespace bramevio
                     strBuffer = String.Copy(txthearttxt1.Text);
                     if (strBuffer.Length < 24)
                     {
-                        strbytelen0[1] = (byte)strBuffer.Length;
+                        htlenth[1] = (byte)strBuffer.Length;
                     }
                     else
                     {
-                        strbytelen0[1] = 24;
+                        htlenth[1] = 24;
                     }
-                    for (i = 0; i < strbytelen0[1]; i++)
+                    for (i = 0; i < htlenth[1]; i++)
                     {
                         sendbuffer[ptr++] = (byte)strBuffer[i];
                     }
@@ -463,7 +463,7 @@ namespace bramevio
                 {
                     sendbuffer[ptr++] = 0;
                 }
-                strbytelen0[2] = 0;
+                htlenth[2] = 0;
             }
             else
             {
@@ -484,13 +484,13 @@ namespace bramevio
                     }
                     if (byteBuffer.Length < 24)
                     {
-                        strbytelen0[2] = (byte)byteBuffer.Length;
+                        htlenth[2] = (byte)byteBuffer.Length;
                     }
                     else
                     {
-                        strbytelen0[2] = 24;
+                        htlenth[2] = 24;
                     }
-                    for (i = 0; i < strbytelen0[2]; i++)
+                    for (i = 0; i < htlenth[2]; i++)
                     {
                         sendbuffer[ptr++] = byteBuffer[i];
                     }
@@ -505,13 +505,13 @@ namespace bramevio
                     strBuffer = String.Copy(txthearttxt2.Text);
                     if (strBuffer.Length < 24)
                     {
-                        strbytelen0[2] = (byte)strBuffer.Length;
+                        htlenth[2] = (byte)strBuffer.Length;
                     }
                     else
                     {
-                        strbytelen0[2] = 24;
+                        htlenth[2] = 24;
                     }
-                    for (i = 0; i < strbytelen0[2]; i++)
+                    for (i = 0; i < htlenth[2]; i++)
                     {
                         sendbuffer[ptr++] = (byte)strBuffer[i];
                     }
@@ -532,7 +532,7 @@ namespace bramevio
                 {
                     sendbuffer[ptr++] = 0;
                 }
-                strbytelen1[0] = 0;
+                reglenth[0] = 0;
             }
             else
             {
@@ -553,13 +553,13 @@ namespace bramevio
                     }
                     if (byteBuffer.Length < 24)
                     {
-                        strbytelen1[0] = (byte)byteBuffer.Length;
+                        reglenth[0] = (byte)byteBuffer.Length;
                     }
                     else
                     {
-                        strbytelen1[0] = 24;
+                        reglenth[0] = 24;
                     }
-                    for (i = 0; i < strbytelen1[0]; i++)
+                    for (i = 0; i < reglenth[0]; i++)
                     {
                         sendbuffer[ptr++] = byteBuffer[i];
                     }
@@ -574,13 +574,13 @@ namespace bramevio
                     strBuffer = String.Copy(txtregitxt0.Text);
                     if (strBuffer.Length < 24)
                     {
-                        strbytelen1[0] = (byte)strBuffer.Length;
+                        reglenth[0] = (byte)strBuffer.Length;
                     }
                     else
                     {
-                        strbytelen1[0] = 24;
+                        reglenth[0] = 24;
                     }
-                    for (i = 0; i < strbytelen1[0]; i++)
+                    for (i = 0; i < reglenth[0]; i++)
                     {
                         sendbuffer[ptr++] = (byte)strBuffer[i];
                     }
@@ -600,7 +600,7 @@ namespace bramevio
                 {
                     sendbuffer[ptr++] = 0;
                 }
-                strbytelen1[1] = 0;
+                reglenth[1] = 0;
             }
             else
             {
@@ -621,13 +621,13 @@ namespace bramevio
                     }
                     if (byteBuffer.Length < 24)
                     {
-                        strbytelen1[1] = (byte)byteBuffer.Length;
+                        reglenth[1] = (byte)byteBuffer.Length;
                     }
                     else
                     {
-                        strbytelen1[1] = 24;
+                        reglenth[1] = 24;
                     }
-                    for (i = 0; i < strbytelen1[1]; i++)
+                    for (i = 0; i < reglenth[1]; i++)
                     {
                         sendbuffer[ptr++] = byteBuffer[i];
                     }
@@ -642,13 +642,13 @@ namespace bramevio
                     strBuffer = String.Copy(txtregitxt1.Text);
                     if (strBuffer.Length < 24)
                     {
-                        strbytelen1[1] = (byte)strBuffer.Length;
+                        reglenth[1] = (byte)strBuffer.Length;
                     }
                     else
                     {
-                        strbytelen1[1] = 24;
+                        reglenth[1] = 24;
                     }
-                    for (i = 0; i < strbytelen1[1]; i++)
+                    for (i = 0; i < reglenth[1]; i++)
                     {
                         sendbuffer[ptr++] = (byte)strBuffer[i];
                     }
@@ -667,7 +667,7 @@ namespace bramevio
                 {
                     sendbuffer[ptr++] = 0;
                 }
-                strbytelen1[2] = 0;
+                reglenth[2] = 0;
             }
             else
             {
@@ -688,13 +688,13 @@ namespace bramevio
                     }
                     if (byteBuffer.Length < 24)
                     {
-                        strbytelen1[2] = (byte)byteBuffer.Length;
+                        reglenth[2] = (byte)byteBuffer.Length;
                     }
                     else
                     {
-                        strbytelen1[2] = 24;
+                        reglenth[2] = 24;
                     }
-                    for (i = 0; i < strbytelen1[2]; i++)
+                    for (i = 0; i < reglenth[2]; i++)
                     {
                         sendbuffer[ptr++] = byteBuffer[i];
                     }
@@ -709,13 +709,13 @@ namespace bramevio
                     strBuffer = String.Copy(txtregitxt2.Text);
                     if (strBuffer.Length < 24)
                     {
-                        strbytelen1[2] = (byte)strBuffer.Length;
+                        reglenth[2] = (byte)strBuffer.Length;
                     }
                     else
                     {
-                        strbytelen1[2] = 24;
+                        reglenth[2] = 24;
                     }
-                    for (i = 0; i < strbytelen1[2]; i++)
+                    for (i = 0; i < reglenth[2]; i++)
                     {
                         sendbuffer[ptr++] = (byte)strBuffer[i];
                     }
@@ -733,12 +733,12 @@ namespace bramevio
                 // This is the opposite grouping from the data slots, which hold all heartbeat
                 // texts before all registration texts. Keep the two orders matched to their
                 // fields.
-                sendbuffer[lenptr + 0] = strbytelen1[0];
-                sendbuffer[lenptr + 1] = strbytelen0[0];
-                sendbuffer[lenptr + 2] = strbytelen1[1];
-                sendbuffer[lenptr + 3] = strbytelen0[1];
-                sendbuffer[lenptr + 4] = strbytelen1[2];
-                sendbuffer[lenptr + 5] = strbytelen0[2];
+                sendbuffer[lenptr + 0] = reglenth[0];
+                sendbuffer[lenptr + 1] = htlenth[0];
+                sendbuffer[lenptr + 2] = reglenth[1];
+                sendbuffer[lenptr + 3] = htlenth[1];
+                sendbuffer[lenptr + 4] = reglenth[2];
+                sendbuffer[lenptr + 5] = htlenth[2];
             }
 
 
