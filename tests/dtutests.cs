@@ -12,7 +12,7 @@ namespace bramevio.tests
         const string button = "btndtu485eth";
 
         [Fact]
-        public void d1_load_sets_defaults_and_their_interlocks()
+        public void load_sets_defaults_and_their_interlocks()
         {
             using (var main = ui.Start())
             {
@@ -90,7 +90,7 @@ namespace bramevio.tests
         }
 
         [Fact]
-        public void d5_d6_write_all_then_read_all_brings_every_field_back()
+        public void write_all_then_read_all_brings_every_field_back()
         {
             int port;
             var dev = ui.Device(740, out port);
@@ -136,7 +136,7 @@ namespace bramevio.tests
         }
 
         [Fact]
-        public void d6_bad_hex_says_so_and_sends_nothing()
+        public void bad_hex_says_so_and_sends_nothing()
         {
             int port;
             var dev = ui.Device(740, out port);
@@ -158,7 +158,7 @@ namespace bramevio.tests
         }
 
         [Fact]
-        public void d11_interlocks_enable_show_and_clamp()
+        public void interlocks_enable_show_and_clamp()
         {
             using (var main = ui.Start())
             {
@@ -223,7 +223,7 @@ namespace bramevio.tests
         }
 
         [Fact]
-        public void d12_help_label_shows_its_text()
+        public void help_label_shows_its_text()
         {
             using (var main = ui.Start())
             {
